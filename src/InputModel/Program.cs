@@ -1651,7 +1651,7 @@ namespace InputModel
         /// order that depends on the style. Values from the table are multiplied by kq. Values
         /// parsed from size text are used as written.
         /// </summary>
-        private static string DescribeJoint(int row, ref b joint, ref double primary, ref double secondary, ref int variant, ReachTable table)
+        internal static string DescribeJoint(int row, ref b joint, ref double primary, ref double secondary, ref int variant, ReachTable table)
         {
             string sizeText = "";
             string sizeKind = "";

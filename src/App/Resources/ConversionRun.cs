@@ -144,6 +144,30 @@ namespace App.Resources {
         LastOptions = a;
       }
 
+      /// <summary>ファイル出力方法を設定ファイルへ保存（1行1件）</summary>
+      /// <param name="a">設定ファイル名</param>
+      /// <returns>保存したらTrue</returns>
+      internal static bool SaveOptions(string a) {
+        try {
+          SIO.File.WriteAllLines(a, LastOptions, System.Text.Encoding.Default);
+          return true;
+        } catch {
+          return false;
+        }
+      }
+
+      /// <summary>ファイル出力方法を設定ファイルから読み込み（失敗時は変更しない）</summary>
+      /// <param name="a">設定ファイル名</param>
+      /// <returns>読み込んだらTrue</returns>
+      internal static bool LoadOptions(string a) {
+        try {
+          LastOptions = SIO.File.ReadAllLines(a, System.Text.Encoding.Default);
+          return true;
+        } catch {
+          return false;
+        }
+      }
+
       /// <summary>前回設定情報をレジストリから読み込み</summary>
       internal static void Load() {
         // Defaults are applied first so that any value missing from the registry, or a missing
@@ -288,9 +312,9 @@ namespace App.Resources {
 
     /// <summary>モジュール種別</summary>
     internal enum EntryKind {
-      First,
-      Second,
-      Third
+      Info,
+      Warning,
+      Error
     }
 
     /// <summary>判定結果リストのデータ構造</summary>

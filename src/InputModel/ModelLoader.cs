@@ -1,0 +1,188 @@
+using System;
+using App.Resources;
+
+namespace InputModel
+{
+    internal static partial class ModelLoader
+    {
+        /// <summary>
+        /// Reads the MGT file at path into a fresh Model: one pass counts the rows of each section,
+        /// the tables are sized from the counts, a second pass fills them, and PrepareModel sorts
+        /// the members into groups. Any exception gives false with its message.
+        /// </summary>
+        internal static bool sn(string path, ref string message)
+        {
+            try
+            {
+                Model = new ModelData();
+                // The unit factor stays 1 unless the units section sets it.
+                Model.qz.kq = 1d;
+                Model.ra.lc = new string[3];
+                Model.ra.ld = new string[3];
+                int count = 0;
+                string[] lines = null;
+                ReadLines(path, ref count, ref lines);
+                ParseSections(0, ref count, ref lines);
+                Model.rd.mb(Model.rd.lv);
+                Model.re.mu(Model.re.mc);
+                Model.rf.oa(Model.rf.nb);
+                Model.rg.pf(Model.rg.ob);
+                Model.rh.qg(Model.rh.pg);
+                Model.ri.qx(Model.ri.qh);
+                ParseSections(1, ref count, ref lines);
+                PrepareModel(ref Model);
+                return true;
+            }
+            catch (Exception e)
+            {
+                message = e.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sets the prefix rules (a section name starting with a line kind's text forces that kind),
+        /// then gives every member its kind: line members through ClassifyJoint, plate members from
+        /// the angle of their plane: a floor up to 20°, sloped up to 70°, else a wall along X or Y
+        /// by its first edge.
+        /// </summary>
+        private static void ya(ref ModelData model)
+        {
+            string[] kinds = { (string)StringTable.aay(), (string)StringTable.aaz(), (string)StringTable.aba(), (string)StringTable.abb(), (string)StringTable.abc() };
+            prefixRules = new PrefixRule[kinds.Length];
+            for (int i = 0; i < kinds.Length; i++)
+            {
+                prefixRules[i].Value = kinds[i];
+                prefixRules[i].Prefix = kinds[i];
+                prefixRules[i].PrefixLength = kinds[i].Length;
+            }
+
+            for (int i = 0; i < model.re.mc; i++)
+            {
+                // Slots left unused by a member type that is not stored have no type.
+                string kind = (model.re.me[i] ?? "").ToUpper();
+                int section = FindReachIndex(model.re.mg[i]);
+                ClassifyJoint(ref model, i, kind, section >= 0 ? model.rg.oe[section] : "");
+                if (kind == (string)StringTable.DecodeTextAt1064Length8()
+                    || kind == (string)StringTable.DecodeTextAt17484Length10()
+                    || kind == (string)StringTable.DecodeTextAt1702Length12()
+                    || kind == (string)StringTable.DecodeTextAt1488Length12())
+                {
+                    double angle = AngleToVertical(ref model, i, kind);
+                    if (angle <= 20d)
+                    {
+                        model.re.mt[i] = (string)StringTable.aau();
+                    }
+                    else if (angle < 70d)
+                    {
+                        model.re.mt[i] = (string)StringTable.aax();
+                    }
+                    else
+                    {
+                        FirstEdge(ref model, i, out double dx, out double dy);
+                        model.re.mt[i] = Math.Abs(dx) > Math.Abs(dy) ? (string)StringTable.aav() : (string)StringTable.aaw();
+                    }
+                }
+            }
+        }
+
+        /// <summary>The X and Y run of a member's first edge, node 1 to node 2.</summary>
+        private static void FirstEdge(ref ModelData model, int element, out double dx, out double dy)
+        {
+            q.Vector3 start = FindNode(model.re.mh[element], ref model);
+            q.Vector3 end = FindNode(model.re.mi[element], ref model);
+            dx = end.jh - start.jh;
+            dy = end.ji - start.ji;
+        }
+
+        /// <summary>Starts the grouping with empty group tables.</summary>
+        private static void sq(ref ModelData model)
+        {
+            model.rj = new ReachTable();
+            model.rj.pf(0);
+            model.rk = new SubbasinTable();
+            model.rk.qg(0);
+        }
+
+        private static void sm(string kind, ref ModelData model)
+        {
+            GroupMembers(kind, false, ref model);
+        }
+
+        private static void sn(string kind, ref ModelData model)
+        {
+            GroupMembers(kind, false, ref model);
+        }
+
+        private static void so(string kind, ref ModelData model)
+        {
+            GroupMembers(kind, false, ref model);
+        }
+
+        private static void sp(string kind, ref ModelData model)
+        {
+            GroupMembers(kind, true, ref model);
+        }
+
+        private static void sq(string kind, ref ModelData model)
+        {
+            GroupMembers(kind, true, ref model);
+        }
+
+        /// <summary>
+        /// Puts each member of this kind, in file order, into a group of its storey and pair index,
+        /// appending a group (named kind + 1, 2, …) for the first member of each. A member whose
+        /// section or thickness row is missing is logged and skipped.
+        /// </summary>
+        private static void GroupMembers(string kind, bool plate, ref ModelData model)
+        {
+            int order = 0;
+            for (int i = 0; i < model.re.mc; i++)
+            {
+                if (model.re.mt[i] != kind) continue;
+                int id = model.re.mg[i];
+                int row = plate ? FindSubbasinIndex(id) : FindReachIndex(id);
+                if (row < 0)
+                {
+                    LogEntry(1, "部材 " + model.re.md[i] + " : 断面 " + id + " がありません。");
+                    continue;
+                }
+
+                string name = null;
+                for (int j = 0; j < i && name == null; j++)
+                {
+                    if (model.re.ms[j] != null && model.re.mt[j] == kind && model.re.mq[j] == model.re.mq[i] && model.re.D[j] == model.re.D[i])
+                    {
+                        name = model.re.ms[j];
+                    }
+                }
+
+                if (name == null)
+                {
+                    order++;
+                    name = kind + order;
+                    string startKey = "";
+                    string endKey = "";
+                    int material = FindChannelIndex(model.re.mf[i]);
+                    if (material >= 0)
+                    {
+                        startKey = model.rf.np[material];
+                        // A two-group material names its second grade apart.
+                        endKey = model.rf.nd[material] == (string)StringTable.DecodeTextAt892Length6() ? model.rf.a[material] ?? "" : startKey;
+                    }
+
+                    if (plate)
+                    {
+                        AppendCopy(ref model.rk, ref model.rh, row, model.re.mq[i], name, order, kind, startKey, endKey);
+                    }
+                    else
+                    {
+                        AppendCopy(ref model.rj, ref model.rg, row, model.re.mq[i], name, order, kind, startKey, endKey);
+                    }
+                }
+
+                model.re.ms[i] = name;
+            }
+        }
+    }
+}
