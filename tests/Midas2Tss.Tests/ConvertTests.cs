@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using App.Resources;
+using Xunit;
+using static Midas2Tss.Tests.TestTable;
+
+namespace Midas2Tss.Tests
+{
+    public class ConvertTests
+    {
+        private readonly string folder = Mgt.NewFolder();
+
+        public ConvertTests()
+        {
+            Use();
+            // The window loads the rows at its start, before any run.
+            ConversionRun.UserSettings.InitOptions();
+        }
+
+        [Fact]
+        public void WritesEveryBlockOfTheSmcFile()
+        {
+            string input = Mgt.Write(folder, Mgt.Model());
+            string output = Path.Combine(folder, "out.smc");
+            File.WriteAllText(output, "old");
+            ConversionRun.UserSettings.LastOptions = new[] { "True, L1, D1, 0, 1, 2, 3, 4, 5, 6, 7", "False, L2, D2", "true, L3" };
+
+            Assert.True(ConversionRun.ValidateFiles(input, output, out string message));
+
+            var lines = File.ReadAllLines(output, Encoding.GetEncoding("shift_jis")).ToList();
+            Assert.Equal(new[] { "*PROJECT", "*STORY", "*GRID", "*NODE", "*SECTION", "*THICKNESS", "*MEMBER", "*LOAD" },
+                lines.Where(l => l.StartsWith("*")).Select(l => l.Split(' ')[0]));
+            string aay = T(StringTable.aay), aaz = T(StringTable.aaz), yg = T(StringTable.yg);
+            Assert.Equal(new[]
+            {
+                "PROJ1, TITLE1", "S1, 0", "S2, 3500", "X, 0, 6000", "%, 0, 5000",
+            }, new[] { 1, 3, 4, 6, 7 }.Select(i => lines[i]));
+            Assert.Contains("3, 0, 0, 3500, S2", lines);
+            // A section named from the DB and a numeric one.
+            Assert.Contains(aay + "1, " + aay + ", S1, " + T(StringTable.aat) + ", , 0, 0, " + yg + ", " + yg + ", 400, 200, 8, 13, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
+            Assert.Contains(aaz + "1, " + aaz + ", S2, " + T(StringTable.aao) + ", " + T(StringTable.zt) + ", 250, 500, , , 0, 0, 0, 0, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
+            Assert.Contains(T(StringTable.aav) + "1, " + T(StringTable.aav) + ", S1, 250, GRADEC, GRADED", lines);
+            Assert.Contains("101, " + aay + "1, S1, 1, 3", lines);
+            Assert.Contains("201, " + T(StringTable.aau) + "1, S2, 3, 4, 7, 6", lines);
+            Assert.DoesNotContain(lines, l => l.StartsWith("108,"));
+            Assert.Equal(new[] { "L1, D1, 0, 1, 2, 3, 4, 5, 6, 7", "L3" }, lines.SkipWhile(l => !l.StartsWith("*LOAD")).Skip(1));
+            Assert.Equal(input, ConversionRun.UserSettings.LastInputFile);
+        }
+
+        [Fact]
+        public void EachInputCheckStopsWithItsOwnMessage()
+        {
+            string input = Mgt.Write(folder, Mgt.Model());
+            var cases = new[]
+            {
+                (" ", Path.Combine(folder, "a.smc"), StringTable.cqu()),
+                (Path.Combine(folder, "none.mgt"), Path.Combine(folder, "a.smc"), StringTable.cqv()),
+                (input, " ", StringTable.cqw()),
+                (input, "a.smc", StringTable.cqx()),
+                (input, Path.Combine(folder, "none", "a.smc"), StringTable.cqy()),
+            };
+            foreach (var (a, b, expected) in cases)
+            {
+                Assert.False(ConversionRun.ValidateFiles(a, b, out string message));
+                Assert.Equal((string)expected, message);
+            }
+        }
+
+        [Fact]
+        public void AnOutputThatCannotBeWrittenGivesTheMessage()
+        {
+            string input = Mgt.Write(folder, Mgt.Model());
+            // A file name longer than the file system allows.
+            string output = Path.Combine(folder, new string('a', 300) + ".smc");
+
+            Assert.False(ConversionRun.ValidateFiles(input, output, out string message));
+            Assert.Equal(Record.Exception(() => File.WriteAllText(output, "")).Message, message);
+        }
+
+        [Fact]
+        public void DetailFormListsTheRunsWarnings()
+        {
+            ConversionRun.ValidateFiles(Mgt.Write(folder, Mgt.Model()), Path.Combine(folder, "out.smc"), out _);
+
+            Ui.Run(() =>
+            {
+                using (var form = new DetailForm())
+                {
+                    var list = form.Controls.OfType<ListView>().Single();
+                    var item = Assert.Single(list.Items.Cast<ListViewItem>());
+                    Assert.Equal("警告", item.Text);
+                    Assert.Contains("108", item.SubItems[1].Text);
+                }
+            });
+        }
+    }
+}
