@@ -75,7 +75,7 @@ namespace q {
     }
     /// <summary>プログラムと同じフォルダのヘルプ文書を表示</summary>
     internal static void ShowHelp (string a) {
-      MessageBox.Show(File.ReadAllText(Path.Combine(Application.StartupPath, "Help.txt")), a, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      MessageBox.Show(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(InputDialogs).Assembly.Location), "Help.txt")), a, MessageBoxButtons.OK, MessageBoxIcon.Information);
     }
   }
 }

@@ -20,6 +20,16 @@ namespace Midas2Tss.Tests
             ConversionRun.UserSettings.InitOptions();
         }
 
+        /// <summary>Runs the conversion on the window thread, where the 実行 button runs it.</summary>
+        private static bool Validate(string input, string output, out string message)
+        {
+            bool result = false;
+            string text = null;
+            Ui.Run(() => result = ConversionRun.ValidateFiles(input, output, out text));
+            message = text;
+            return result;
+        }
+
         [Fact]
         public void WritesEveryBlockOfTheSmcFile()
         {
@@ -28,7 +38,7 @@ namespace Midas2Tss.Tests
             File.WriteAllText(output, "old");
             ConversionRun.UserSettings.LastOptions = new[] { "True, L1, D1, 0, 1, 2, 3, 4, 5, 6, 7", "False, L2, D2", "true, L3" };
 
-            Assert.True(ConversionRun.ValidateFiles(input, output, out string message));
+            Assert.True(Validate(input, output, out string message));
 
             var lines = File.ReadAllLines(output, Encoding.GetEncoding("shift_jis")).ToList();
             Assert.Equal(new[] { "*PROJECT", "*STORY", "*GRID", "*NODE", "*SECTION", "*THICKNESS", "*MEMBER", "*LOAD" },
@@ -64,7 +74,7 @@ namespace Midas2Tss.Tests
             };
             foreach (var (a, b, expected) in cases)
             {
-                Assert.False(ConversionRun.ValidateFiles(a, b, out string message));
+                Assert.False(Validate(a, b, out string message));
                 Assert.Equal((string)expected, message);
             }
         }
@@ -76,14 +86,14 @@ namespace Midas2Tss.Tests
             // A file name longer than the file system allows.
             string output = Path.Combine(folder, new string('a', 300) + ".smc");
 
-            Assert.False(ConversionRun.ValidateFiles(input, output, out string message));
+            Assert.False(Validate(input, output, out string message));
             Assert.Equal(Record.Exception(() => File.WriteAllText(output, "")).Message, message);
         }
 
         [Fact]
         public void DetailFormListsTheRunsWarnings()
         {
-            ConversionRun.ValidateFiles(Mgt.Write(folder, Mgt.Model()), Path.Combine(folder, "out.smc"), out _);
+            Validate(Mgt.Write(folder, Mgt.Model()), Path.Combine(folder, "out.smc"), out _);
 
             Ui.Run(() =>
             {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Collections.Concurrent;
 using System.Runtime.ExceptionServices;
 using System.Threading;
+using System.Windows.Forms;
 using System.Text;
 using App.Resources;
 using Xunit;
@@ -41,6 +42,12 @@ namespace Midas2Tss.Tests
             Set(StringTable.aas, "%");
             Set(StringTable.adg, "0");                          // padding that int.Parse reads
             Set(StringTable.DecodeTextAt23560Length18, "shift_jis"); // the file reader's encoding
+            // The file dialogs take only filters of name|pattern pairs.
+            Set(StringTable.InputFileFilter, "MGTs|*.mgt|A|*.*");
+            Set(StringTable.OutputFileFilter, "SMCs|*.smc|A|*.*");
+            Set(StringTable.SettingFileFilter, "TXTs|*.txt|A|*.*");
+            // mArrayToText splits a row on ',' where mTextToArray joined it with this delimiter.
+            Set(StringTable.ColumnDelimiter, ",               ");
 
             var random = new Random(7);
             const string letters = "ABCDEFGHIJKLMNOPQRSTUVWYZ";
@@ -71,6 +78,35 @@ namespace Midas2Tss.Tests
             thread.Start();
         }
 
+        /// <summary>
+        /// Answers the modal dialogs that the next action opens, in turn, from a timer on the
+        /// window thread: each act gets one dialog and closes it.
+        /// </summary>
+        internal static void Answer(params Action<Form>[] acts)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            int next = 0;
+            Form last = null;
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f != last);
+                if (dialog == null) return;
+                last = dialog;
+                if (next == acts.Length - 1) timer.Dispose();
+                acts[next++](dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Types the file name into a file dialog and accepts it.</summary>
+        internal static Action<Form> Choose(string file) => dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
+            Click(dialog, dialog.Controls.OfType<Button>().Single(b => b == dialog.AcceptButton).Text);
+        };
+
+        internal static void Click(Form dialog, string button) => dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+
         internal static void Run(Action action)
         {
             ExceptionDispatchInfo failure = null;
@@ -79,6 +115,10 @@ namespace Midas2Tss.Tests
                 work.Add(() =>
                 {
                     try { action(); } catch (Exception e) { failure = ExceptionDispatchInfo.Capture(e); }
+                    // Windows left to the finalizer thread would be freed while the next test runs,
+                    // which mono's Windows Forms does not survive reliably: free them here.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                     done.Set();
                 });
                 done.Wait();
