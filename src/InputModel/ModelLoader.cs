@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using App.Resources;
 
 namespace InputModel
@@ -79,20 +80,13 @@ namespace InputModel
                     }
                     else
                     {
-                        FirstEdge(ref model, i, out double dx, out double dy);
-                        model.re.mt[i] = Math.Abs(dx) > Math.Abs(dy) ? (string)StringTable.aav() : (string)StringTable.aaw();
+                        // A wall runs along X or Y as its first edge, node 1 to node 2, does.
+                        q.Vector3 start = FindNode(model.re.mh[i], ref model);
+                        q.Vector3 end = FindNode(model.re.mi[i], ref model);
+                        model.re.mt[i] = Math.Abs(end.jh - start.jh) > Math.Abs(end.ji - start.ji) ? (string)StringTable.aav() : (string)StringTable.aaw();
                     }
                 }
             }
-        }
-
-        /// <summary>The X and Y run of a member's first edge, node 1 to node 2.</summary>
-        private static void FirstEdge(ref ModelData model, int element, out double dx, out double dy)
-        {
-            q.Vector3 start = FindNode(model.re.mh[element], ref model);
-            q.Vector3 end = FindNode(model.re.mi[element], ref model);
-            dx = end.jh - start.jh;
-            dy = end.ji - start.ji;
         }
 
         /// <summary>Starts the grouping with empty group tables.</summary>
@@ -137,6 +131,8 @@ namespace InputModel
         private static void GroupMembers(string kind, bool plate, ref ModelData model)
         {
             int order = 0;
+            // The group name of each storey and pair index met so far in this kind.
+            var groups = new Dictionary<Tuple<short, int>, string>();
             for (int i = 0; i < model.re.mc; i++)
             {
                 if (model.re.mt[i] != kind) continue;
@@ -148,16 +144,8 @@ namespace InputModel
                     continue;
                 }
 
-                string name = null;
-                for (int j = 0; j < i && name == null; j++)
-                {
-                    if (model.re.ms[j] != null && model.re.mt[j] == kind && model.re.mq[j] == model.re.mq[i] && model.re.D[j] == model.re.D[i])
-                    {
-                        name = model.re.ms[j];
-                    }
-                }
-
-                if (name == null)
+                var group = Tuple.Create(model.re.mq[i], model.re.D[i]);
+                if (!groups.TryGetValue(group, out string name))
                 {
                     order++;
                     name = kind + order;
@@ -179,6 +167,8 @@ namespace InputModel
                     {
                         AppendCopy(ref model.rj, ref model.rg, row, model.re.mq[i], name, order, kind, startKey, endKey);
                     }
+
+                    groups.Add(group, name);
                 }
 
                 model.re.ms[i] = name;
