@@ -46,7 +46,7 @@ namespace InputModel
             int position;
             int result = 0;
             int capacity = 0;
-            var reader = new StreamReader(path, Encoding.GetEncoding((string)StringTable.DecodeTextAt23560Length18()));
+            using (var reader = new StreamReader(path, Encoding.GetEncoding((string)StringTable.DecodeTextAt23560Length18())))
             while (reader.Peek() >= 0)
             {
                 line = reader.ReadLine();
@@ -57,10 +57,10 @@ namespace InputModel
                 // A line ending with the continuation mark is joined with the next physical line.
                 // The mark itself is dropped and the next line is also stripped of its comment.
                 // Only one following line is joined per iteration. If the file ends right after a
-                // continuation mark, next is null.
+                // continuation mark, the mark is only dropped.
                 if (InputDialogs.jm(line, 1) == (string)StringTable.acq())
                 {
-                    next = reader.ReadLine();
+                    next = reader.ReadLine() ?? "";
                     position = next.IndexOf((string)StringTable.DecodeTextAt7396Length2());
                     if (position >= 0) next = InputDialogs.jk(next, position);
                     next = next.Trim();
@@ -82,7 +82,6 @@ namespace InputModel
                 }
             }
 
-            reader.Close();
             return result;
         }
 
@@ -366,7 +365,7 @@ namespace InputModel
         /// two nodes, an angle-like value in column 6 and extra ids. Planar members carry four node
         /// ids. The last kind carries up to eight ids. A type matching none of these is not stored
         /// and does not advance row. Pass 0 counts every id &gt; 0, so the table can keep unused
-        /// trailing slots.
+        /// trailing slots. A row with id &lt;= 0 is not stored.
         /// </summary>
         private static void ReadElements(int pass, ref int index, ref string[] lines)
         {
@@ -422,6 +421,7 @@ namespace InputModel
                 }
 
                 id = int.Parse(parts[0]);
+                if (id <= 0) continue;
                 kind = parts[1].Trim();
                 string key = kind.ToUpper();
                 if (key == (string)StringTable.DecodeTextAt18096Length10()
@@ -699,6 +699,12 @@ namespace InputModel
                     }
 
                     parts = line.Split(',');
+                    Array.Resize(ref parts, 35);
+                    for (column = 0; column < 35; column++)
+                    {
+                        if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                    }
+
                     id = int.Parse(parts[0]);
                     kind = parts[1].Trim();
                     if (kind == (string)StringTable.DecodeTextAt622Length10())
@@ -1768,7 +1774,7 @@ namespace InputModel
                     variant = 1;
                     joint.rt = (string)StringTable.aat();
                     joint.rv = (string)StringTable.ym();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, false);
+                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
                     primary = joint.rz;
                     secondary = joint.sa;
                 }
@@ -1907,10 +1913,10 @@ namespace InputModel
                     else
                     {
                         joint.sd = (string)StringTable.DecodeTextAt44646Length4();
-                        joint.se = table.ol[row] * unit;
-                        joint.sf = table.om[row] * unit;
-                        joint.sg = table.oo[row] * unit;
-                        joint.sh = table.op[row] * unit;
+                        joint.se = table.oq[row] * unit;
+                        joint.sf = table.os[row] * unit;
+                        joint.sg = table.ot[row] * unit;
+                        joint.sh = table.ou[row] * unit;
                     }
 
                     primary = joint.rw;

@@ -61,6 +61,29 @@ namespace Midas2Tss.Tests
         }
 
         [Fact]
+        public void CompositeSectionsTakeEachPlateFromItsOwnSizes()
+        {
+            string composite = T(StringTable.DecodeTextAt892Length6), ym = T(StringTable.ym), line = T(StringTable.DecodeTextAt18096Length10);
+            var lines = Mgt.Model();
+            lines.InsertRange(lines.IndexOf(Mgt.Header(StringTable.DecodeTextAt5574Length18)), new[]
+            {
+                // A box from size text, and a section with a lower plate from numbers.
+                "5, " + composite + ", K1, f, 0, 0, 0, 0, 0, 0, 0, " + T(StringTable.zi) + ", 0, 0, 0, 0",
+                "0, 0, 1, DB, " + ym + "#300X12, " + ym + "#300X12",
+                "6, " + composite + ", K2, f, 0, 0, 0, 0, 0, 0, 0, " + T(StringTable.zo) + ", 0, 0, 0, 0",
+                "0, 0, 2, 0.5, 0.25, 0.0625, 0.125, 0.375, 0.125, 0.03125, 0.0625",
+            });
+            lines.AddRange(new[] { "109, " + line + ", 1, 5, 1, 3, 0, 0, 0", "110, " + line + ", 1, 6, 1, 3, 0, 0, 0" });
+            string input = Mgt.Write(folder, lines), output = Path.Combine(folder, "out.smc");
+
+            Assert.True(Validate(input, output, out _));
+
+            string smc = File.ReadAllText(output, Encoding.GetEncoding("shift_jis"));
+            Assert.Contains(", " + T(StringTable.aat) + ", , 0, 0, " + ym + ", " + ym + ", 300, 300, 12, 12, , ", smc);
+            Assert.Contains(", " + T(StringTable.DecodeTextAt32518Length4) + ", 500, 250, 62.5, 125, " + T(StringTable.DecodeTextAt44646Length4) + ", 375, 125, 31.25, 62.5, ", smc);
+        }
+
+        [Fact]
         public void EachInputCheckStopsWithItsOwnMessage()
         {
             string input = Mgt.Write(folder, Mgt.Model());

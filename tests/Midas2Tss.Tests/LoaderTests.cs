@@ -83,6 +83,22 @@ namespace Midas2Tss.Tests
         }
 
         [Fact]
+        public void UncountedAndShortRowsAndAContinuedLastLineLoad()
+        {
+            var lines = Mgt.Model();
+            // An element with id 0, which the counting pass leaves out.
+            lines.Insert(lines.IndexOf(Mgt.Header(StringTable.DecodeTextAt6054Length14)) + 1, "0, " + T(StringTable.DecodeTextAt18096Length10) + ", 1, 1, 1, 3, 0, 0, 0");
+            // A reach row of the kind whose sub-kind sits in column 16, written without it.
+            lines.Insert(lines.IndexOf(Mgt.Header(StringTable.DecodeTextAt5574Length18)), "5, " + T(StringTable.DecodeTextAt416Length14) + ", P1, f");
+            // The file ends on a continuation mark.
+            lines[lines.Count - 1] += T(StringTable.acq);
+            string message = "";
+            Assert.True(ModelLoader.sn(Mgt.Write(Mgt.NewFolder(), lines), ref message), message);
+            Assert.Equal(new[] { 101, 204 }, new[] { ModelLoader.Model.re.md[0], ModelLoader.Model.re.md[ModelLoader.Model.re.mc - 1] });
+            Assert.Equal(5, ModelLoader.Model.rg.oc[4]);
+        }
+
+        [Fact]
         public void AMalformedNumberGivesFalseAndTheMessage()
         {
             var lines = Mgt.Model();
