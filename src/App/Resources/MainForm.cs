@@ -213,6 +213,7 @@ namespace App.Resources
                 var frame = new DetailForm();
 
                 frame.ShowDialog();
+                frame.Dispose();
             }
         }
 
