@@ -5,38 +5,38 @@ namespace InputModel
     /// <summary>The model read from the MGT file, with the member groups made from it.</summary>
     internal struct ModelData
     {
-        internal VersionRecord qy;
-        internal UnitRecord qz;
-        internal ProjectRecord ra;
-        internal ControlRecord rb;
-        internal AxisTable rc;
-        internal NodeTable rd;
-        internal ElementTable re;
-        internal ChannelTable rf;
-        internal ReachTable rg;
-        internal SubbasinTable rh;
-        internal LevelTable ri;
+        internal VersionRecord Version;
+        internal UnitRecord Units;
+        internal ProjectRecord Project;
+        internal ControlRecord Control;
+        internal AxisTable Axes;
+        internal NodeTable Nodes;
+        internal ElementTable Elements;
+        internal MaterialTable Materials;
+        internal SectionTable Sections;
+        internal ThicknessTable Thicknesses;
+        internal LevelTable Storeys;
         /// <summary>Groups of line members (one row per group).</summary>
-        internal ReachTable rj;
+        internal SectionTable LineGroups;
         /// <summary>Groups of plate members (one row per group).</summary>
-        internal SubbasinTable rk;
+        internal ThicknessTable PlateGroups;
     }
 
     internal struct VersionRecord
     {
-        internal int ki, kj, kk;
+        internal int Major, Minor, Build;
     }
 
     internal struct UnitRecord
     {
-        internal string km, kn, ko, kp;
+        internal string km, LengthUnit, ko, kp;
         /// <summary>Length factor.</summary>
-        internal double kq;
+        internal double LengthFactor;
     }
 
     internal struct ProjectRecord
     {
-        internal string ks, kt, ku, kv, kw, kx, ky, kz, la, lb, a;
+        internal string Name, kt, ku, kv, kw, kx, ky, kz, Title, lb, a;
         internal string[] lc, ld;
         internal string A, b, B;
     }
@@ -52,103 +52,103 @@ namespace InputModel
     /// <summary>Grid axes: counts and coordinates of the two axes.</summary>
     internal struct AxisTable
     {
-        internal int lq, lr;
-        internal double[] ls, lt;
+        internal int XCount, YCount;
+        internal double[] X, Y;
     }
 
     /// <summary>Nodes: id, x, y, z and storey.</summary>
     internal struct NodeTable
     {
-        internal int lv;
-        internal int[] lw;
-        internal double[] lx, ly, lz;
-        internal short[] ma;
+        internal int Count;
+        internal int[] Id;
+        internal double[] X, Y, Z;
+        internal short[] Storey;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void mb(int n)
+        internal void Resize(int n)
         {
-            lv = n;
-            Array.Resize(ref lw, n);
-            Array.Resize(ref lx, n);
-            Array.Resize(ref ly, n);
-            Array.Resize(ref lz, n);
-            Array.Resize(ref ma, n);
+            Count = n;
+            Array.Resize(ref Id, n);
+            Array.Resize(ref X, n);
+            Array.Resize(ref Y, n);
+            Array.Resize(ref Z, n);
+            Array.Resize(ref Storey, n);
         }
     }
 
-    /// <summary>Members; ms holds the name of the group a member went to.</summary>
+    /// <summary>Members; Group holds the name of the group a member went to.</summary>
     internal struct ElementTable
     {
-        internal int mc;
-        internal int[] md;
-        internal string[] me;
-        internal int[] mf, mg, mh, mi, mj, mk, ml, mm, mn;
-        internal double[] mo;
-        internal short[] mp, mq;
-        internal string[] mt, ms;
-        internal int[] A, a, b, D;
+        internal int Count;
+        internal int[] Id;
+        internal string[] Type;
+        internal int[] Material, Section, Node1, Node2, Node3, Node4, Node5, Node6, Node7;
+        internal double[] Angle;
+        internal short[] mp, Storey;
+        internal string[] Kind, Group;
+        internal int[] A, Node8, b, PairIndex;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void mu(int n)
+        internal void Resize(int n)
         {
-            mc = n;
-            Array.Resize(ref md, n);
-            Array.Resize(ref me, n);
-            Array.Resize(ref mf, n);
-            Array.Resize(ref mg, n);
-            Array.Resize(ref mh, n);
-            Array.Resize(ref mi, n);
-            Array.Resize(ref mj, n);
-            Array.Resize(ref mk, n);
-            Array.Resize(ref ml, n);
-            Array.Resize(ref mm, n);
-            Array.Resize(ref mn, n);
-            Array.Resize(ref mo, n);
+            Count = n;
+            Array.Resize(ref Id, n);
+            Array.Resize(ref Type, n);
+            Array.Resize(ref Material, n);
+            Array.Resize(ref Section, n);
+            Array.Resize(ref Node1, n);
+            Array.Resize(ref Node2, n);
+            Array.Resize(ref Node3, n);
+            Array.Resize(ref Node4, n);
+            Array.Resize(ref Node5, n);
+            Array.Resize(ref Node6, n);
+            Array.Resize(ref Node7, n);
+            Array.Resize(ref Angle, n);
             Array.Resize(ref mp, n);
-            Array.Resize(ref mq, n);
-            Array.Resize(ref mt, n);
-            Array.Resize(ref ms, n);
+            Array.Resize(ref Storey, n);
+            Array.Resize(ref Kind, n);
+            Array.Resize(ref Group, n);
             Array.Resize(ref A, n);
-            Array.Resize(ref a, n);
+            Array.Resize(ref Node8, n);
             Array.Resize(ref b, n);
-            Array.Resize(ref D, n);
+            Array.Resize(ref PairIndex, n);
         }
     }
 
     /// <summary>Materials.</summary>
-    internal struct ChannelTable
+    internal struct MaterialTable
     {
-        internal int nb;
-        internal int[] nc;
-        internal string[] nd, ne;
+        internal int Count;
+        internal int[] Id;
+        internal string[] Type, Name;
         internal int[] nf, ng;
         internal string[] nh, ni, nj;
         internal double[] nk;
-        internal short[] nl, nm;
-        internal string[] nn, no, np, nq, nr, a;
+        internal short[] Mode, SecondMode;
+        internal string[] nn, no, Grade, nq, nr, SecondGrade;
         internal double[] ns, nt, nu, nv, nw, nx, ny, nz, A, b, B, c, C, d, D, e, E, f, F, g, G, h;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void oa(int n)
+        internal void Resize(int n)
         {
-            nb = n;
-            Array.Resize(ref nc, n);
-            Array.Resize(ref nd, n);
-            Array.Resize(ref ne, n);
+            Count = n;
+            Array.Resize(ref Id, n);
+            Array.Resize(ref Type, n);
+            Array.Resize(ref Name, n);
             Array.Resize(ref nf, n);
             Array.Resize(ref ng, n);
             Array.Resize(ref nh, n);
             Array.Resize(ref ni, n);
             Array.Resize(ref nj, n);
             Array.Resize(ref nk, n);
-            Array.Resize(ref nl, n);
-            Array.Resize(ref nm, n);
+            Array.Resize(ref Mode, n);
+            Array.Resize(ref SecondMode, n);
             Array.Resize(ref nn, n);
             Array.Resize(ref no, n);
-            Array.Resize(ref np, n);
+            Array.Resize(ref Grade, n);
             Array.Resize(ref nq, n);
             Array.Resize(ref nr, n);
-            Array.Resize(ref a, n);
+            Array.Resize(ref SecondGrade, n);
             Array.Resize(ref ns, n);
             Array.Resize(ref nt, n);
             Array.Resize(ref nu, n);
@@ -175,42 +175,42 @@ namespace InputModel
     }
 
     /// <summary>Sections, and the line member groups made from them.</summary>
-    internal struct ReachTable
+    internal struct SectionTable
     {
-        internal int ob;
-        internal int[] oc;
-        internal string[] od, oe, of, og;
-        internal short[] oh;
+        internal int Count;
+        internal int[] Id;
+        internal string[] Type, Name, of, Style;
+        internal short[] SizeSource;
         internal string[] oi, oj;
-        internal double[] ok, ol, om, oo, op, oq, os, ot, ou, ov, ow, a, A, b, B, c, C, d, D, e, E, f, F, g, G, h, H, i, I, j, J, k, K, l, L, m, M;
-        internal string[] ox, oy;
-        internal int[] oz;
-        internal short[] pa;
-        internal string[] pb, pc, pd;
+        internal double[] ok, Size1, Size2, Size3, Size4, Size5, Size6, Size7, Size8, Size9, Size10, a, A, b, B, c, C, d, D, e, E, f, F, g, G, h, H, i, I, j, J, k, K, l, L, m, M;
+        internal string[] SizeText, LowerSizeText;
+        internal int[] Order;
+        internal short[] Storey;
+        internal string[] Label, StartKey, EndKey;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void pf(int n)
+        internal void Resize(int n)
         {
-            ob = n;
-            Array.Resize(ref oc, n);
-            Array.Resize(ref od, n);
-            Array.Resize(ref oe, n);
+            Count = n;
+            Array.Resize(ref Id, n);
+            Array.Resize(ref Type, n);
+            Array.Resize(ref Name, n);
             Array.Resize(ref of, n);
-            Array.Resize(ref og, n);
-            Array.Resize(ref oh, n);
+            Array.Resize(ref Style, n);
+            Array.Resize(ref SizeSource, n);
             Array.Resize(ref oi, n);
             Array.Resize(ref oj, n);
             Array.Resize(ref ok, n);
-            Array.Resize(ref ol, n);
-            Array.Resize(ref om, n);
-            Array.Resize(ref oo, n);
-            Array.Resize(ref op, n);
-            Array.Resize(ref oq, n);
-            Array.Resize(ref os, n);
-            Array.Resize(ref ot, n);
-            Array.Resize(ref ou, n);
-            Array.Resize(ref ov, n);
-            Array.Resize(ref ow, n);
+            Array.Resize(ref Size1, n);
+            Array.Resize(ref Size2, n);
+            Array.Resize(ref Size3, n);
+            Array.Resize(ref Size4, n);
+            Array.Resize(ref Size5, n);
+            Array.Resize(ref Size6, n);
+            Array.Resize(ref Size7, n);
+            Array.Resize(ref Size8, n);
+            Array.Resize(ref Size9, n);
+            Array.Resize(ref Size10, n);
             Array.Resize(ref a, n);
             Array.Resize(ref A, n);
             Array.Resize(ref b, n);
@@ -237,46 +237,46 @@ namespace InputModel
             Array.Resize(ref L, n);
             Array.Resize(ref m, n);
             Array.Resize(ref M, n);
-            Array.Resize(ref ox, n);
-            Array.Resize(ref oy, n);
-            Array.Resize(ref oz, n);
-            Array.Resize(ref pa, n);
-            Array.Resize(ref pb, n);
-            Array.Resize(ref pc, n);
-            Array.Resize(ref pd, n);
+            Array.Resize(ref SizeText, n);
+            Array.Resize(ref LowerSizeText, n);
+            Array.Resize(ref Order, n);
+            Array.Resize(ref Storey, n);
+            Array.Resize(ref Label, n);
+            Array.Resize(ref StartKey, n);
+            Array.Resize(ref EndKey, n);
         }
     }
 
     /// <summary>Thicknesses, and the plate member groups made from them.</summary>
-    internal struct SubbasinTable
+    internal struct ThicknessTable
     {
-        internal int pg;
-        internal int[] ph;
-        internal string[] pi, pj, pk;
+        internal int Count;
+        internal int[] Id;
+        internal string[] Type, pj, pk;
         internal double[] pl;
         internal string[] pm;
-        internal double[] pn, po;
+        internal double[] Thickness, po;
         internal string[] pp;
         internal short[] pq;
         internal double[] pr;
         internal string[] ps, pt;
         internal double[] pu, pv, pw, px, py, pz;
-        internal string[] qa, qb;
-        internal int[] qc;
-        internal short[] qd;
-        internal string[] qe, a, A;
+        internal string[] qa, Name;
+        internal int[] Order;
+        internal short[] Storey;
+        internal string[] Label, StartKey, EndKey;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void qg(int n)
+        internal void Resize(int n)
         {
-            pg = n;
-            Array.Resize(ref ph, n);
-            Array.Resize(ref pi, n);
+            Count = n;
+            Array.Resize(ref Id, n);
+            Array.Resize(ref Type, n);
             Array.Resize(ref pj, n);
             Array.Resize(ref pk, n);
             Array.Resize(ref pl, n);
             Array.Resize(ref pm, n);
-            Array.Resize(ref pn, n);
+            Array.Resize(ref Thickness, n);
             Array.Resize(ref po, n);
             Array.Resize(ref pp, n);
             Array.Resize(ref pq, n);
@@ -290,31 +290,31 @@ namespace InputModel
             Array.Resize(ref py, n);
             Array.Resize(ref pz, n);
             Array.Resize(ref qa, n);
-            Array.Resize(ref qb, n);
-            Array.Resize(ref qc, n);
-            Array.Resize(ref qd, n);
-            Array.Resize(ref qe, n);
-            Array.Resize(ref a, n);
-            Array.Resize(ref A, n);
+            Array.Resize(ref Name, n);
+            Array.Resize(ref Order, n);
+            Array.Resize(ref Storey, n);
+            Array.Resize(ref Label, n);
+            Array.Resize(ref StartKey, n);
+            Array.Resize(ref EndKey, n);
         }
     }
 
-    /// <summary>Storeys, sorted by level qj.</summary>
+    /// <summary>Storeys, sorted by Level.</summary>
     internal struct LevelTable
     {
-        internal int qh;
-        internal string[] qi;
-        internal double[] qj;
+        internal int Count;
+        internal string[] Name;
+        internal double[] Level;
         internal string[] qk;
         internal double[] ql, qm, qn, qo;
         internal byte[] qp, qq, qr, qs, qt, qu, qv, qw;
 
         /// <summary>Sets the row count to n and resizes every column to it.</summary>
-        internal void qx(int n)
+        internal void Resize(int n)
         {
-            qh = n;
-            Array.Resize(ref qi, n);
-            Array.Resize(ref qj, n);
+            Count = n;
+            Array.Resize(ref Name, n);
+            Array.Resize(ref Level, n);
             Array.Resize(ref qk, n);
             Array.Resize(ref ql, n);
             Array.Resize(ref qm, n);
@@ -331,20 +331,20 @@ namespace InputModel
         }
     }
 
-    /// <summary>The description of a section as the SMC file lists it; si() clears it.</summary>
-    internal struct b
+    /// <summary>The description of a section as the SMC file lists it; Clear() clears it.</summary>
+    internal struct SectionDescription
     {
-        internal string rt, ru, rv;
-        internal double rw, rx;
-        internal string ry;
-        internal double rz, sa, sb, sc;
-        internal string sd;
-        internal double se, sf, sg, sh;
+        internal string Type, CShape, SShape;
+        internal double CB, CD;
+        internal string Steel;
+        internal double H, B, TW, TF;
+        internal string Steel2;
+        internal double H2, B2, TW2, TF2;
 
-        internal void si()
+        internal void Clear()
         {
-            rt = ru = rv = ry = sd = "";
-            rw = rx = rz = sa = sb = sc = se = sf = sg = sh = 0d;
+            Type = CShape = SShape = Steel = Steel2 = "";
+            CB = CD = H = B = TW = TF = H2 = B2 = TW2 = TF2 = 0d;
         }
     }
 }

@@ -11,25 +11,25 @@ namespace InputModel
         /// the tables are sized from the counts, a second pass fills them, and PrepareModel sorts
         /// the members into groups. Any exception gives false with its message.
         /// </summary>
-        internal static bool sn(string path, ref string message)
+        internal static bool Load(string path, ref string message)
         {
             try
             {
                 Model = new ModelData();
                 // The unit factor stays 1 unless the units section sets it.
-                Model.qz.kq = 1d;
-                Model.ra.lc = new string[3];
-                Model.ra.ld = new string[3];
+                Model.Units.LengthFactor = 1d;
+                Model.Project.lc = new string[3];
+                Model.Project.ld = new string[3];
                 int count = 0;
                 string[] lines = null;
                 ReadLines(path, ref count, ref lines);
                 ParseSections(0, ref count, ref lines);
-                Model.rd.mb(Model.rd.lv);
-                Model.re.mu(Model.re.mc);
-                Model.rf.oa(Model.rf.nb);
-                Model.rg.pf(Model.rg.ob);
-                Model.rh.qg(Model.rh.pg);
-                Model.ri.qx(Model.ri.qh);
+                Model.Nodes.Resize(Model.Nodes.Count);
+                Model.Elements.Resize(Model.Elements.Count);
+                Model.Materials.Resize(Model.Materials.Count);
+                Model.Sections.Resize(Model.Sections.Count);
+                Model.Thicknesses.Resize(Model.Thicknesses.Count);
+                Model.Storeys.Resize(Model.Storeys.Count);
                 ParseSections(1, ref count, ref lines);
                 PrepareModel(ref Model);
                 return true;
@@ -43,11 +43,11 @@ namespace InputModel
 
         /// <summary>
         /// Sets the prefix rules (a section name starting with a line kind's text forces that kind),
-        /// then gives every member its kind: line members through ClassifyJoint, plate members from
+        /// then gives every member its kind: line members through ClassifyLineMember, plate members from
         /// the angle of their plane: a floor up to 20°, sloped up to 70°, else a wall along X or Y
         /// by its first edge.
         /// </summary>
-        private static void ya(ref ModelData model)
+        private static void ClassifyMembers(ref ModelData model)
         {
             string[] kinds = { (string)StringTable.aay(), (string)StringTable.aaz(), (string)StringTable.aba(), (string)StringTable.abb(), (string)StringTable.abc() };
             prefixRules = new PrefixRule[kinds.Length];
@@ -58,12 +58,12 @@ namespace InputModel
                 prefixRules[i].PrefixLength = kinds[i].Length;
             }
 
-            for (int i = 0; i < model.re.mc; i++)
+            for (int i = 0; i < model.Elements.Count; i++)
             {
                 // Slots left unused by a member type that is not stored have no type.
-                string kind = (model.re.me[i] ?? "").ToUpper();
-                int section = FindReachIndex(model.re.mg[i]);
-                ClassifyJoint(ref model, i, kind, section >= 0 ? model.rg.oe[section] : "");
+                string kind = (model.Elements.Type[i] ?? "").ToUpper();
+                int section = FindSectionIndex(model.Elements.Section[i]);
+                ClassifyLineMember(ref model, i, kind, section >= 0 ? model.Sections.Name[section] : "");
                 if (kind == (string)StringTable.DecodeTextAt1064Length8()
                     || kind == (string)StringTable.DecodeTextAt17484Length10()
                     || kind == (string)StringTable.DecodeTextAt1702Length12()
@@ -72,53 +72,38 @@ namespace InputModel
                     double angle = AngleToVertical(ref model, i, kind);
                     if (angle <= 20d)
                     {
-                        model.re.mt[i] = (string)StringTable.aau();
+                        model.Elements.Kind[i] = (string)StringTable.aau();
                     }
                     else if (angle < 70d)
                     {
-                        model.re.mt[i] = (string)StringTable.aax();
+                        model.Elements.Kind[i] = (string)StringTable.aax();
                     }
                     else
                     {
                         // A wall runs along X or Y as its first edge, node 1 to node 2, does.
-                        q.Vector3 start = FindNode(model.re.mh[i], ref model);
-                        q.Vector3 end = FindNode(model.re.mi[i], ref model);
-                        model.re.mt[i] = Math.Abs(end.jh - start.jh) > Math.Abs(end.ji - start.ji) ? (string)StringTable.aav() : (string)StringTable.aaw();
+                        q.Vector3 start = FindNode(model.Elements.Node1[i], ref model);
+                        q.Vector3 end = FindNode(model.Elements.Node2[i], ref model);
+                        model.Elements.Kind[i] = Math.Abs(end.jh - start.jh) > Math.Abs(end.ji - start.ji) ? (string)StringTable.aav() : (string)StringTable.aaw();
                     }
                 }
             }
         }
 
         /// <summary>Starts the grouping with empty group tables.</summary>
-        private static void sq(ref ModelData model)
+        private static void StartGroups(ref ModelData model)
         {
-            model.rj = new ReachTable();
-            model.rj.pf(0);
-            model.rk = new SubbasinTable();
-            model.rk.qg(0);
+            model.LineGroups = new SectionTable();
+            model.LineGroups.Resize(0);
+            model.PlateGroups = new ThicknessTable();
+            model.PlateGroups.Resize(0);
         }
 
-        private static void sm(string kind, ref ModelData model)
-        {
-            GroupMembers(kind, false, ref model);
-        }
-
-        private static void sn(string kind, ref ModelData model)
+        private static void GroupLineMembers(string kind, ref ModelData model)
         {
             GroupMembers(kind, false, ref model);
         }
 
-        private static void so(string kind, ref ModelData model)
-        {
-            GroupMembers(kind, false, ref model);
-        }
-
-        private static void sp(string kind, ref ModelData model)
-        {
-            GroupMembers(kind, true, ref model);
-        }
-
-        private static void sq(string kind, ref ModelData model)
+        private static void GroupPlateMembers(string kind, ref ModelData model)
         {
             GroupMembers(kind, true, ref model);
         }
@@ -133,45 +118,45 @@ namespace InputModel
             int order = 0;
             // The group name of each storey and pair index met so far in this kind.
             var groups = new Dictionary<Tuple<short, int>, string>();
-            for (int i = 0; i < model.re.mc; i++)
+            for (int i = 0; i < model.Elements.Count; i++)
             {
-                if (model.re.mt[i] != kind) continue;
-                int id = model.re.mg[i];
-                int row = plate ? FindSubbasinIndex(id) : FindReachIndex(id);
+                if (model.Elements.Kind[i] != kind) continue;
+                int id = model.Elements.Section[i];
+                int row = plate ? FindThicknessIndex(id) : FindSectionIndex(id);
                 if (row < 0)
                 {
-                    LogEntry(1, "部材 " + model.re.md[i] + " : 断面 " + id + " がありません。");
+                    LogEntry(1, "部材 " + model.Elements.Id[i] + " : 断面 " + id + " がありません。");
                     continue;
                 }
 
-                var group = Tuple.Create(model.re.mq[i], model.re.D[i]);
+                var group = Tuple.Create(model.Elements.Storey[i], model.Elements.PairIndex[i]);
                 if (!groups.TryGetValue(group, out string name))
                 {
                     order++;
                     name = kind + order;
                     string startKey = "";
                     string endKey = "";
-                    int material = FindChannelIndex(model.re.mf[i]);
+                    int material = FindMaterialIndex(model.Elements.Material[i]);
                     if (material >= 0)
                     {
-                        startKey = model.rf.np[material];
+                        startKey = model.Materials.Grade[material];
                         // A two-group material names its second grade apart.
-                        endKey = model.rf.nd[material] == (string)StringTable.DecodeTextAt892Length6() ? model.rf.a[material] ?? "" : startKey;
+                        endKey = model.Materials.Type[material] == (string)StringTable.DecodeTextAt892Length6() ? model.Materials.SecondGrade[material] ?? "" : startKey;
                     }
 
                     if (plate)
                     {
-                        AppendCopy(ref model.rk, ref model.rh, row, model.re.mq[i], name, order, kind, startKey, endKey);
+                        AppendCopy(ref model.PlateGroups, ref model.Thicknesses, row, model.Elements.Storey[i], name, order, kind, startKey, endKey);
                     }
                     else
                     {
-                        AppendCopy(ref model.rj, ref model.rg, row, model.re.mq[i], name, order, kind, startKey, endKey);
+                        AppendCopy(ref model.LineGroups, ref model.Sections, row, model.Elements.Storey[i], name, order, kind, startKey, endKey);
                     }
 
                     groups.Add(group, name);
                 }
 
-                model.re.ms[i] = name;
+                model.Elements.Group[i] = name;
             }
         }
     }

@@ -148,15 +148,15 @@ namespace InputModel
                 }
                 else if (section == (string)StringTable.DecodeTextAt5862Length16())
                 {
-                    ReadChannelRows(pass, ref index, ref lines);
+                    ReadMaterials(pass, ref index, ref lines);
                 }
                 else if (section == (string)StringTable.DecodeTextAt5722Length14())
                 {
-                    ReadReachRows(pass, ref index, ref lines);
+                    ReadSections(pass, ref index, ref lines);
                 }
                 else if (section == (string)StringTable.DecodeTextAt5574Length18())
                 {
-                    ReadSubbasinRows(pass, ref index, ref lines);
+                    ReadThicknesses(pass, ref index, ref lines);
                 }
                 else if (section == (string)StringTable.DecodeTextAt21518Length10())
                 {
@@ -181,15 +181,15 @@ namespace InputModel
             string line = lines[index - 1];
             string[] parts = line.Split('.');
             Array.Resize(ref parts, 3);
-            Model.qy.ki = int.Parse(parts[0]);
-            Model.qy.kj = int.Parse(parts[1]);
-            Model.qy.kk = int.Parse(parts[2]);
+            Model.Version.Major = int.Parse(parts[0]);
+            Model.Version.Minor = int.Parse(parts[1]);
+            Model.Version.Build = int.Parse(parts[2]);
         }
 
         /// <summary>
-        /// Reads the units line. The second field selects the length factor kq: 1000, 10 or 1 for
-        /// the three recognised units. An unrecognised unit leaves kq unchanged. Every coordinate
-        /// and size later multiplied by kq depends on this value. Example: a node z of 3.5 with
+        /// Reads the units line. The second field selects LengthFactor: 1000, 10 or 1 for
+        /// the three recognised units. An unrecognised unit leaves LengthFactor unchanged. Every coordinate
+        /// and size later multiplied by LengthFactor depends on this value. Example: a node z of 3.5 with
         /// factor 1000 is compared as 3500.
         /// </summary>
         private static void ReadUnits(ref int index, ref string[] lines)
@@ -200,22 +200,22 @@ namespace InputModel
             string line = lines[index - 1] + (string)StringTable.DecodeTextAt38046Length6();
             string[] parts = line.Split(',');
             Array.Resize(ref parts, 4);
-            Model.qz.km = parts[0].Trim();
-            Model.qz.kn = parts[1].Trim();
-            Model.qz.ko = parts[2].Trim();
-            Model.qz.kp = parts[3].Trim();
-            string unit = Model.qz.kn.ToUpper();
+            Model.Units.km = parts[0].Trim();
+            Model.Units.LengthUnit = parts[1].Trim();
+            Model.Units.ko = parts[2].Trim();
+            Model.Units.kp = parts[3].Trim();
+            string unit = Model.Units.LengthUnit.ToUpper();
             if (unit == (string)StringTable.DecodeTextAt170Length2())
             {
-                Model.qz.kq = 1000d;
+                Model.Units.LengthFactor = 1000d;
             }
             else if (unit == (string)StringTable.DecodeTextAt37898Length4())
             {
-                Model.qz.kq = 10d;
+                Model.Units.LengthFactor = 10d;
             }
             else if (unit == (string)StringTable.DecodeTextAt2568Length4())
             {
-                Model.qz.kq = 1d;
+                Model.Units.LengthFactor = 1d;
             }
         }
 
@@ -244,26 +244,26 @@ namespace InputModel
                 string key = parts[0].Trim();
                 string value = parts[1].Trim();
                 key = key.ToUpper();
-                if (key == (string)StringTable.DecodeTextAt4924Length14()) Model.ra.ks = value;
-                else if (key == (string)StringTable.DecodeTextAt4582Length16()) Model.ra.kt = value;
-                else if (key == (string)StringTable.DecodeTextAt3962Length8()) Model.ra.ku = value;
-                else if (key == (string)StringTable.DecodeTextAt4278Length10()) Model.ra.kv = value;
-                else if (key == (string)StringTable.DecodeTextAt4200Length14()) Model.ra.kw = value;
-                else if (key == (string)StringTable.DecodeTextAt37040Length6()) Model.ra.kx = value;
-                else if (key == (string)StringTable.DecodeTextAt4012Length6()) Model.ra.ky = value;
-                else if (key == (string)StringTable.DecodeTextAt19986Length12()) Model.ra.kz = value;
-                else if (key == (string)StringTable.DecodeTextAt3822Length10()) Model.ra.la = value;
-                else if (key == (string)StringTable.DecodeTextAt3756Length16()) Model.ra.lb = value;
-                else if (key == (string)StringTable.DecodeTextAt3612Length10()) Model.ra.a = value;
-                else if (key == (string)StringTable.DecodeTextAt3548Length12()) Model.ra.lc[0] = value;
-                else if (key == (string)StringTable.DecodeTextAt3422Length12()) Model.ra.lc[1] = value;
-                else if (key == (string)StringTable.DecodeTextAt3304Length12()) Model.ra.lc[2] = value;
-                else if (key == (string)StringTable.DecodeTextAt3208Length12()) Model.ra.ld[0] = value;
-                else if (key == (string)StringTable.DecodeTextAt35510Length12()) Model.ra.ld[1] = value;
-                else if (key == (string)StringTable.DecodeTextAt18736Length12()) Model.ra.ld[2] = value;
-                else if (key == (string)StringTable.DecodeTextAt2836Length14()) Model.ra.A = value;
-                else if (key == (string)StringTable.DecodeTextAt18418Length10()) Model.ra.b = value;
-                else if (key == (string)StringTable.DecodeTextAt2564Length14()) Model.ra.B = value;
+                if (key == (string)StringTable.DecodeTextAt4924Length14()) Model.Project.Name = value;
+                else if (key == (string)StringTable.DecodeTextAt4582Length16()) Model.Project.kt = value;
+                else if (key == (string)StringTable.DecodeTextAt3962Length8()) Model.Project.ku = value;
+                else if (key == (string)StringTable.DecodeTextAt4278Length10()) Model.Project.kv = value;
+                else if (key == (string)StringTable.DecodeTextAt4200Length14()) Model.Project.kw = value;
+                else if (key == (string)StringTable.DecodeTextAt37040Length6()) Model.Project.kx = value;
+                else if (key == (string)StringTable.DecodeTextAt4012Length6()) Model.Project.ky = value;
+                else if (key == (string)StringTable.DecodeTextAt19986Length12()) Model.Project.kz = value;
+                else if (key == (string)StringTable.DecodeTextAt3822Length10()) Model.Project.Title = value;
+                else if (key == (string)StringTable.DecodeTextAt3756Length16()) Model.Project.lb = value;
+                else if (key == (string)StringTable.DecodeTextAt3612Length10()) Model.Project.a = value;
+                else if (key == (string)StringTable.DecodeTextAt3548Length12()) Model.Project.lc[0] = value;
+                else if (key == (string)StringTable.DecodeTextAt3422Length12()) Model.Project.lc[1] = value;
+                else if (key == (string)StringTable.DecodeTextAt3304Length12()) Model.Project.lc[2] = value;
+                else if (key == (string)StringTable.DecodeTextAt3208Length12()) Model.Project.ld[0] = value;
+                else if (key == (string)StringTable.DecodeTextAt35510Length12()) Model.Project.ld[1] = value;
+                else if (key == (string)StringTable.DecodeTextAt18736Length12()) Model.Project.ld[2] = value;
+                else if (key == (string)StringTable.DecodeTextAt2836Length14()) Model.Project.A = value;
+                else if (key == (string)StringTable.DecodeTextAt18418Length10()) Model.Project.b = value;
+                else if (key == (string)StringTable.DecodeTextAt2564Length14()) Model.Project.B = value;
             }
         }
 
@@ -277,15 +277,15 @@ namespace InputModel
             string line = lines[index - 1];
             string[] parts = line.Split(',');
             Array.Resize(ref parts, 9);
-            Model.rb.lf = short.Parse(parts[0]);
-            Model.rb.lg = short.Parse(parts[1]);
-            Model.rb.lh = short.Parse(parts[2]);
-            Model.rb.li = parts[3].Trim();
-            Model.rb.lj = parts[4].Trim();
-            Model.rb.lk = double.Parse(parts[5]);
-            Model.rb.ll = double.Parse(parts[6]);
-            Model.rb.lm = parts[7].Trim();
-            Model.rb.ln = parts[8].Trim();
+            Model.Control.lf = short.Parse(parts[0]);
+            Model.Control.lg = short.Parse(parts[1]);
+            Model.Control.lh = short.Parse(parts[2]);
+            Model.Control.li = parts[3].Trim();
+            Model.Control.lj = parts[4].Trim();
+            Model.Control.lk = double.Parse(parts[5]);
+            Model.Control.ll = double.Parse(parts[6]);
+            Model.Control.lm = parts[7].Trim();
+            Model.Control.ln = parts[8].Trim();
         }
 
         /// <summary>
@@ -301,8 +301,8 @@ namespace InputModel
         }
 
         /// <summary>
-        /// In pass 0 this counts rows with id &gt; 0 into lv. Otherwise it fills those rows in file
-        /// order. FindNode binary-searches lw, so node ids must appear in ascending order in the
+        /// In pass 0 this counts rows with id &gt; 0 into Count. Otherwise it fills those rows in file
+        /// order. FindNode binary-searches Id, so node ids must appear in ascending order in the
         /// file.
         /// </summary>
         private static void ReadNodes(int pass, ref int index, ref string[] lines)
@@ -330,7 +330,7 @@ namespace InputModel
                     if (id > 0) row++;
                 }
 
-                Model.rd.lv = row;
+                Model.Nodes.Count = row;
                 return;
             }
 
@@ -351,10 +351,10 @@ namespace InputModel
                 id = int.Parse(parts[0]);
                 if (id > 0)
                 {
-                    Model.rd.lw[row] = int.Parse(parts[0]);
-                    Model.rd.lx[row] = double.Parse(parts[1]);
-                    Model.rd.ly[row] = double.Parse(parts[2]);
-                    Model.rd.lz[row] = double.Parse(parts[3]);
+                    Model.Nodes.Id[row] = int.Parse(parts[0]);
+                    Model.Nodes.X[row] = double.Parse(parts[1]);
+                    Model.Nodes.Y[row] = double.Parse(parts[2]);
+                    Model.Nodes.Z[row] = double.Parse(parts[3]);
                     row++;
                 }
             }
@@ -395,7 +395,7 @@ namespace InputModel
                     if (id > 0) row++;
                 }
 
-                Model.re.mc = row;
+                Model.Elements.Count = row;
                 return;
             }
 
@@ -429,25 +429,25 @@ namespace InputModel
                     || key == (string)StringTable.DecodeTextAt2224Length12()
                     || key == (string)StringTable.DecodeTextAt2090Length12())
                 {
-                    Model.re.md[row] = int.Parse(parts[0]);
-                    Model.re.me[row] = parts[1].Trim();
-                    Model.re.mf[row] = int.Parse(parts[2]);
-                    Model.re.mg[row] = int.Parse(parts[3]);
-                    Model.re.mh[row] = int.Parse(parts[4]);
-                    Model.re.mi[row] = int.Parse(parts[5]);
-                    Model.re.mo[row] = double.Parse(parts[6]);
-                    Model.re.mp[row] = short.Parse(parts[7]);
-                    Model.re.A[row] = int.Parse(parts[8]);
+                    Model.Elements.Id[row] = int.Parse(parts[0]);
+                    Model.Elements.Type[row] = parts[1].Trim();
+                    Model.Elements.Material[row] = int.Parse(parts[2]);
+                    Model.Elements.Section[row] = int.Parse(parts[3]);
+                    Model.Elements.Node1[row] = int.Parse(parts[4]);
+                    Model.Elements.Node2[row] = int.Parse(parts[5]);
+                    Model.Elements.Angle[row] = double.Parse(parts[6]);
+                    Model.Elements.mp[row] = short.Parse(parts[7]);
+                    Model.Elements.A[row] = int.Parse(parts[8]);
                     // The node lookups depend on the node section already being filled, so nodes
                     // must precede members in this pass.
-                    start = FindNode(Model.re.mh[row], ref Model);
-                    end = FindNode(Model.re.mi[row], ref Model);
-                    // The end nodes are swapped so mh is always the lower end by z. Storey
+                    start = FindNode(Model.Elements.Node1[row], ref Model);
+                    end = FindNode(Model.Elements.Node2[row], ref Model);
+                    // The end nodes are swapped so Node1 is always the lower end by z. Storey
                     // assignment relies on this for line members. Equal heights keep the file
                     // order.
                     if (start.jj > end.jj)
                     {
-                        InputDialogs.jk<int>(ref Model.re.mh[row], ref Model.re.mi[row]);
+                        InputDialogs.jk<int>(ref Model.Elements.Node1[row], ref Model.Elements.Node2[row]);
                     }
 
                     row++;
@@ -458,32 +458,32 @@ namespace InputModel
                     || key == (string)StringTable.DecodeTextAt1488Length12()
                     || key == (string)StringTable.DecodeTextAt1360Length12())
                 {
-                    Model.re.md[row] = int.Parse(parts[0]);
-                    Model.re.me[row] = parts[1].Trim();
-                    Model.re.mf[row] = int.Parse(parts[2]);
-                    Model.re.mg[row] = int.Parse(parts[3]);
-                    Model.re.mh[row] = int.Parse(parts[4]);
-                    Model.re.mi[row] = int.Parse(parts[5]);
-                    Model.re.mj[row] = int.Parse(parts[6]);
-                    Model.re.mk[row] = int.Parse(parts[7]);
-                    Model.re.mp[row] = short.Parse(parts[8]);
-                    Model.re.b[row] = int.Parse(parts[9]);
+                    Model.Elements.Id[row] = int.Parse(parts[0]);
+                    Model.Elements.Type[row] = parts[1].Trim();
+                    Model.Elements.Material[row] = int.Parse(parts[2]);
+                    Model.Elements.Section[row] = int.Parse(parts[3]);
+                    Model.Elements.Node1[row] = int.Parse(parts[4]);
+                    Model.Elements.Node2[row] = int.Parse(parts[5]);
+                    Model.Elements.Node3[row] = int.Parse(parts[6]);
+                    Model.Elements.Node4[row] = int.Parse(parts[7]);
+                    Model.Elements.mp[row] = short.Parse(parts[8]);
+                    Model.Elements.b[row] = int.Parse(parts[9]);
                     row++;
                 }
                 else if (key == (string)StringTable.DecodeTextAt1232Length10())
                 {
-                    Model.re.md[row] = int.Parse(parts[0]);
-                    Model.re.me[row] = parts[1].Trim();
-                    Model.re.mf[row] = int.Parse(parts[2]);
-                    Model.re.mg[row] = int.Parse(parts[3]);
-                    Model.re.mh[row] = int.Parse(parts[4]);
-                    Model.re.mi[row] = int.Parse(parts[5]);
-                    Model.re.mj[row] = int.Parse(parts[6]);
-                    Model.re.mk[row] = int.Parse(parts[7]);
-                    Model.re.ml[row] = int.Parse(parts[8]);
-                    Model.re.mm[row] = int.Parse(parts[9]);
-                    Model.re.mn[row] = int.Parse(parts[10]);
-                    Model.re.a[row] = int.Parse(parts[11]);
+                    Model.Elements.Id[row] = int.Parse(parts[0]);
+                    Model.Elements.Type[row] = parts[1].Trim();
+                    Model.Elements.Material[row] = int.Parse(parts[2]);
+                    Model.Elements.Section[row] = int.Parse(parts[3]);
+                    Model.Elements.Node1[row] = int.Parse(parts[4]);
+                    Model.Elements.Node2[row] = int.Parse(parts[5]);
+                    Model.Elements.Node3[row] = int.Parse(parts[6]);
+                    Model.Elements.Node4[row] = int.Parse(parts[7]);
+                    Model.Elements.Node5[row] = int.Parse(parts[8]);
+                    Model.Elements.Node6[row] = int.Parse(parts[9]);
+                    Model.Elements.Node7[row] = int.Parse(parts[10]);
+                    Model.Elements.Node8[row] = int.Parse(parts[11]);
                     row++;
                 }
             }
@@ -495,7 +495,7 @@ namespace InputModel
         /// padded to 35 columns, with missing columns set to a fixed default text, so a short line
         /// does not index past the end before parsing.
         /// </summary>
-        private static void ReadChannelRows(int pass, ref int index, ref string[] lines)
+        private static void ReadMaterials(int pass, ref int index, ref string[] lines)
         {
             int column;
             string line, head;
@@ -524,7 +524,7 @@ namespace InputModel
                     if (id > 0) row++;
                 }
 
-                Model.rf.nb = row;
+                Model.Materials.Count = row;
                 return;
             }
 
@@ -550,19 +550,19 @@ namespace InputModel
                 id = int.Parse(parts[0]);
                 kind = parts[1].Trim();
                 mode = short.Parse(parts[9]);
-                Model.rf.nc[row] = int.Parse(parts[0]);
-                Model.rf.nd[row] = parts[1].Trim();
-                Model.rf.ne[row] = parts[2].Trim();
-                // np is first set from column 2, so it holds the row's name unless mode 1 below
+                Model.Materials.Id[row] = int.Parse(parts[0]);
+                Model.Materials.Type[row] = parts[1].Trim();
+                Model.Materials.Name[row] = parts[2].Trim();
+                // Grade is first set from column 2, so it holds the row's name unless mode 1 below
                 // replaces it with column 12.
-                Model.rf.np[row] = parts[2].Trim();
-                Model.rf.nf[row] = int.Parse(parts[3]);
-                Model.rf.ng[row] = int.Parse(parts[4]);
-                Model.rf.nh[row] = parts[5].Trim();
-                Model.rf.ni[row] = parts[6].Trim();
-                Model.rf.nj[row] = parts[7].Trim();
-                Model.rf.nk[row] = double.Parse(parts[8]);
-                Model.rf.nl[row] = short.Parse(parts[9]);
+                Model.Materials.Grade[row] = parts[2].Trim();
+                Model.Materials.nf[row] = int.Parse(parts[3]);
+                Model.Materials.ng[row] = int.Parse(parts[4]);
+                Model.Materials.nh[row] = parts[5].Trim();
+                Model.Materials.ni[row] = parts[6].Trim();
+                Model.Materials.nj[row] = parts[7].Trim();
+                Model.Materials.nk[row] = double.Parse(parts[8]);
+                Model.Materials.Mode[row] = short.Parse(parts[9]);
                 if (kind == (string)StringTable.DecodeTextAt1096Length10()
                     || kind == (string)StringTable.DecodeTextAt16718Length8()
                     || kind == (string)StringTable.DecodeTextAt3962Length8())
@@ -571,36 +571,36 @@ namespace InputModel
                     {
                         case 1:
                             {
-                                Model.rf.nn[row] = parts[10].Trim();
-                                Model.rf.no[row] = parts[11].Trim();
-                                Model.rf.np[row] = parts[12].Trim();
+                                Model.Materials.nn[row] = parts[10].Trim();
+                                Model.Materials.no[row] = parts[11].Trim();
+                                Model.Materials.Grade[row] = parts[12].Trim();
                                 break;
                             }
                         case 2:
                             {
-                                Model.rf.ns[row] = double.Parse(parts[10]);
-                                Model.rf.nt[row] = double.Parse(parts[11]);
-                                Model.rf.nu[row] = double.Parse(parts[12]);
-                                Model.rf.nv[row] = double.Parse(parts[13]);
-                                Model.rf.nw[row] = double.Parse(parts[14]);
+                                Model.Materials.ns[row] = double.Parse(parts[10]);
+                                Model.Materials.nt[row] = double.Parse(parts[11]);
+                                Model.Materials.nu[row] = double.Parse(parts[12]);
+                                Model.Materials.nv[row] = double.Parse(parts[13]);
+                                Model.Materials.nw[row] = double.Parse(parts[14]);
                                 break;
                             }
                         case 3:
                             {
-                                Model.rf.B[row] = double.Parse(parts[10]);
-                                Model.rf.c[row] = double.Parse(parts[11]);
-                                Model.rf.C[row] = double.Parse(parts[12]);
-                                Model.rf.d[row] = double.Parse(parts[13]);
-                                Model.rf.D[row] = double.Parse(parts[14]);
-                                Model.rf.e[row] = double.Parse(parts[15]);
-                                Model.rf.E[row] = double.Parse(parts[16]);
-                                Model.rf.f[row] = double.Parse(parts[17]);
-                                Model.rf.F[row] = double.Parse(parts[18]);
-                                Model.rf.g[row] = double.Parse(parts[19]);
-                                Model.rf.G[row] = double.Parse(parts[20]);
-                                Model.rf.h[row] = double.Parse(parts[21]);
-                                Model.rf.nv[row] = double.Parse(parts[22]);
-                                Model.rf.nw[row] = double.Parse(parts[23]);
+                                Model.Materials.B[row] = double.Parse(parts[10]);
+                                Model.Materials.c[row] = double.Parse(parts[11]);
+                                Model.Materials.C[row] = double.Parse(parts[12]);
+                                Model.Materials.d[row] = double.Parse(parts[13]);
+                                Model.Materials.D[row] = double.Parse(parts[14]);
+                                Model.Materials.e[row] = double.Parse(parts[15]);
+                                Model.Materials.E[row] = double.Parse(parts[16]);
+                                Model.Materials.f[row] = double.Parse(parts[17]);
+                                Model.Materials.F[row] = double.Parse(parts[18]);
+                                Model.Materials.g[row] = double.Parse(parts[19]);
+                                Model.Materials.G[row] = double.Parse(parts[20]);
+                                Model.Materials.h[row] = double.Parse(parts[21]);
+                                Model.Materials.nv[row] = double.Parse(parts[22]);
+                                Model.Materials.nw[row] = double.Parse(parts[23]);
                                 break;
                             }
                     }
@@ -611,9 +611,9 @@ namespace InputModel
                     {
                         case 1:
                             {
-                                Model.rf.nn[row] = parts[10].Trim();
-                                Model.rf.no[row] = parts[11].Trim();
-                                Model.rf.np[row] = parts[12].Trim();
+                                Model.Materials.nn[row] = parts[10].Trim();
+                                Model.Materials.no[row] = parts[11].Trim();
+                                Model.Materials.Grade[row] = parts[12].Trim();
                                 // column records where the first group ended (13 or 15). The
                                 // second mode value and its group are read from there, so the
                                 // second group's position depends on the first mode.
@@ -622,17 +622,17 @@ namespace InputModel
                             }
                         case 2:
                             {
-                                Model.rf.ns[row] = double.Parse(parts[10]);
-                                Model.rf.nt[row] = double.Parse(parts[11]);
-                                Model.rf.nu[row] = double.Parse(parts[12]);
-                                Model.rf.nv[row] = double.Parse(parts[13]);
-                                Model.rf.nw[row] = double.Parse(parts[14]);
+                                Model.Materials.ns[row] = double.Parse(parts[10]);
+                                Model.Materials.nt[row] = double.Parse(parts[11]);
+                                Model.Materials.nu[row] = double.Parse(parts[12]);
+                                Model.Materials.nv[row] = double.Parse(parts[13]);
+                                Model.Materials.nw[row] = double.Parse(parts[14]);
                                 column = 15;
                                 break;
                             }
                     }
 
-                    Model.rf.nm[row] = short.Parse(parts[column]);
+                    Model.Materials.SecondMode[row] = short.Parse(parts[column]);
                     // The second group has its own mode, read from the column just after the first
                     // group.
                     mode = short.Parse(parts[column]);
@@ -641,25 +641,25 @@ namespace InputModel
                     {
                         case 1:
                             {
-                                Model.rf.nq[row] = parts[column].Trim();
+                                Model.Materials.nq[row] = parts[column].Trim();
                                 column++;
-                                Model.rf.nr[row] = parts[column].Trim();
+                                Model.Materials.nr[row] = parts[column].Trim();
                                 column++;
-                                Model.rf.a[row] = parts[column].Trim();
+                                Model.Materials.SecondGrade[row] = parts[column].Trim();
                                 column++;
                                 break;
                             }
                         case 2:
                             {
-                                Model.rf.nx[row] = double.Parse(parts[column]);
+                                Model.Materials.nx[row] = double.Parse(parts[column]);
                                 column++;
-                                Model.rf.ny[row] = double.Parse(parts[column]);
+                                Model.Materials.ny[row] = double.Parse(parts[column]);
                                 column++;
-                                Model.rf.nz[row] = double.Parse(parts[column]);
+                                Model.Materials.nz[row] = double.Parse(parts[column]);
                                 column++;
-                                Model.rf.A[row] = double.Parse(parts[column]);
+                                Model.Materials.A[row] = double.Parse(parts[column]);
                                 column++;
-                                Model.rf.b[row] = double.Parse(parts[column]);
+                                Model.Materials.b[row] = double.Parse(parts[column]);
                                 column++;
                                 break;
                             }
@@ -676,7 +676,7 @@ namespace InputModel
         /// sections are misread. The kinds handled are: 3 extra lines for one kind, 1 for another,
         /// 1 or 8 depending on the sub-kind in column 16, and 2 for the last.
         /// </summary>
-        private static void ReadReachRows(int pass, ref int index, ref string[] lines)
+        private static void ReadSections(int pass, ref int index, ref string[] lines)
         {
             int column;
             string line, head;
@@ -737,7 +737,7 @@ namespace InputModel
                     if (id > 0) row++;
                 }
 
-                Model.rg.ob = row;
+                Model.Sections.Count = row;
                 return;
             }
 
@@ -764,52 +764,52 @@ namespace InputModel
                 kind = parts[1].Trim();
                 if (kind == (string)StringTable.DecodeTextAt16548Length12())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
-                    Model.rg.og[row] = parts[11].Trim();
-                    Model.rg.oh[row] = short.Parse(parts[12]);
-                    switch (Model.rg.oh[row])
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
+                    Model.Sections.Style[row] = parts[11].Trim();
+                    Model.Sections.SizeSource[row] = short.Parse(parts[12]);
+                    switch (Model.Sections.SizeSource[row])
                     {
                         case 1:
                             {
-                                Model.rg.oj[row] = parts[13].Trim();
-                                Model.rg.ox[row] = parts[14].Trim();
+                                Model.Sections.oj[row] = parts[13].Trim();
+                                Model.Sections.SizeText[row] = parts[14].Trim();
                                 break;
                             }
                         case 2:
                             {
-                                Model.rg.ol[row] = double.Parse(parts[13]);
-                                Model.rg.om[row] = double.Parse(parts[14]);
-                                Model.rg.oo[row] = double.Parse(parts[15]);
-                                Model.rg.op[row] = double.Parse(parts[16]);
-                                Model.rg.oq[row] = double.Parse(parts[17]);
-                                Model.rg.os[row] = double.Parse(parts[18]);
-                                Model.rg.ot[row] = double.Parse(parts[19]);
-                                Model.rg.ou[row] = double.Parse(parts[20]);
-                                Model.rg.ov[row] = double.Parse(parts[21]);
-                                Model.rg.ow[row] = double.Parse(parts[22]);
+                                Model.Sections.Size1[row] = double.Parse(parts[13]);
+                                Model.Sections.Size2[row] = double.Parse(parts[14]);
+                                Model.Sections.Size3[row] = double.Parse(parts[15]);
+                                Model.Sections.Size4[row] = double.Parse(parts[16]);
+                                Model.Sections.Size5[row] = double.Parse(parts[17]);
+                                Model.Sections.Size6[row] = double.Parse(parts[18]);
+                                Model.Sections.Size7[row] = double.Parse(parts[19]);
+                                Model.Sections.Size8[row] = double.Parse(parts[20]);
+                                Model.Sections.Size9[row] = double.Parse(parts[21]);
+                                Model.Sections.Size10[row] = double.Parse(parts[22]);
                                 break;
                             }
                     }
                 }
                 else if (kind == (string)StringTable.DecodeTextAt622Length10())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
-                    Model.rg.og[row] = parts[11].Trim();
-                    Model.rg.oi[row] = parts[12].Trim();
-                    Model.rg.ol[row] = double.Parse(parts[13]);
-                    Model.rg.om[row] = double.Parse(parts[14]);
-                    Model.rg.oo[row] = double.Parse(parts[15]);
-                    Model.rg.op[row] = double.Parse(parts[16]);
-                    Model.rg.oq[row] = double.Parse(parts[17]);
-                    Model.rg.os[row] = double.Parse(parts[18]);
-                    Model.rg.ot[row] = double.Parse(parts[19]);
-                    Model.rg.ou[row] = double.Parse(parts[20]);
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
+                    Model.Sections.Style[row] = parts[11].Trim();
+                    Model.Sections.oi[row] = parts[12].Trim();
+                    Model.Sections.Size1[row] = double.Parse(parts[13]);
+                    Model.Sections.Size2[row] = double.Parse(parts[14]);
+                    Model.Sections.Size3[row] = double.Parse(parts[15]);
+                    Model.Sections.Size4[row] = double.Parse(parts[16]);
+                    Model.Sections.Size5[row] = double.Parse(parts[17]);
+                    Model.Sections.Size6[row] = double.Parse(parts[18]);
+                    Model.Sections.Size7[row] = double.Parse(parts[19]);
+                    Model.Sections.Size8[row] = double.Parse(parts[20]);
                     // Three following lines belong to this row but are not read. They are stepped
                     // over so the next row starts in the right place.
                     index = index + 1;
@@ -818,97 +818,97 @@ namespace InputModel
                 }
                 else if (kind == (string)StringTable.DecodeTextAt892Length6())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
-                    Model.rg.og[row] = parts[11].Trim();
-                    Model.rg.g[row] = double.Parse(parts[12]);
-                    Model.rg.G[row] = double.Parse(parts[12]);
-                    Model.rg.h[row] = double.Parse(parts[13]);
-                    Model.rg.H[row] = double.Parse(parts[14]);
-                    Model.rg.i[row] = double.Parse(parts[15]);
-                    // The second line of this row carries the values ol, om and the size source.
-                    // The ol and om read here replace nothing earlier in the row, but case 2 below
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
+                    Model.Sections.Style[row] = parts[11].Trim();
+                    Model.Sections.g[row] = double.Parse(parts[12]);
+                    Model.Sections.G[row] = double.Parse(parts[12]);
+                    Model.Sections.h[row] = double.Parse(parts[13]);
+                    Model.Sections.H[row] = double.Parse(parts[14]);
+                    Model.Sections.i[row] = double.Parse(parts[15]);
+                    // The second line of this row carries the values Size1, Size2 and the size source.
+                    // The Size1 and Size2 read here replace nothing earlier in the row, but case 2 below
                     // overwrites them again with columns 3 and 4.
                     index = index + 1;
                     line = lines[index - 1];
                     parts = line.Split(',');
-                    Model.rg.ol[row] = double.Parse(parts[0]);
-                    Model.rg.om[row] = double.Parse(parts[1]);
-                    Model.rg.oh[row] = short.Parse(parts[2]);
-                    switch (Model.rg.oh[row])
+                    Model.Sections.Size1[row] = double.Parse(parts[0]);
+                    Model.Sections.Size2[row] = double.Parse(parts[1]);
+                    Model.Sections.SizeSource[row] = short.Parse(parts[2]);
+                    switch (Model.Sections.SizeSource[row])
                     {
                         case 1:
                             {
-                                Model.rg.oj[row] = parts[3].Trim();
-                                Model.rg.ox[row] = parts[4].Trim();
-                                Model.rg.oy[row] = parts[5].Trim();
+                                Model.Sections.oj[row] = parts[3].Trim();
+                                Model.Sections.SizeText[row] = parts[4].Trim();
+                                Model.Sections.LowerSizeText[row] = parts[5].Trim();
                                 break;
                             }
                         case 2:
                             {
-                                Model.rg.ol[row] = double.Parse(parts[3]);
-                                Model.rg.om[row] = double.Parse(parts[4]);
-                                Model.rg.oo[row] = double.Parse(parts[5]);
-                                Model.rg.op[row] = double.Parse(parts[6]);
-                                Model.rg.oq[row] = double.Parse(parts[7]);
-                                Model.rg.os[row] = double.Parse(parts[8]);
-                                Model.rg.ot[row] = double.Parse(parts[9]);
-                                Model.rg.ou[row] = double.Parse(parts[10]);
+                                Model.Sections.Size1[row] = double.Parse(parts[3]);
+                                Model.Sections.Size2[row] = double.Parse(parts[4]);
+                                Model.Sections.Size3[row] = double.Parse(parts[5]);
+                                Model.Sections.Size4[row] = double.Parse(parts[6]);
+                                Model.Sections.Size5[row] = double.Parse(parts[7]);
+                                Model.Sections.Size6[row] = double.Parse(parts[8]);
+                                Model.Sections.Size7[row] = double.Parse(parts[9]);
+                                Model.Sections.Size8[row] = double.Parse(parts[10]);
                                 break;
                             }
                     }
                 }
                 else if (kind == (string)StringTable.DecodeTextAt16294Length16())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
-                    Model.rg.og[row] = parts[11].Trim();
-                    Model.rg.oh[row] = short.Parse(parts[12]);
-                    switch (Model.rg.oh[row])
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
+                    Model.Sections.Style[row] = parts[11].Trim();
+                    Model.Sections.SizeSource[row] = short.Parse(parts[12]);
+                    switch (Model.Sections.SizeSource[row])
                     {
                         case 1:
                             {
-                                Model.rg.oj[row] = parts[13].Trim();
-                                Model.rg.ox[row] = parts[14].Trim();
-                                Model.rg.oy[row] = parts[15].Trim();
-                                Model.rg.ol[row] = double.Parse(parts[16]);
-                                Model.rg.om[row] = double.Parse(parts[17]);
+                                Model.Sections.oj[row] = parts[13].Trim();
+                                Model.Sections.SizeText[row] = parts[14].Trim();
+                                Model.Sections.LowerSizeText[row] = parts[15].Trim();
+                                Model.Sections.Size1[row] = double.Parse(parts[16]);
+                                Model.Sections.Size2[row] = double.Parse(parts[17]);
                                 break;
                             }
                         case 2:
                             {
-                                Model.rg.I[row] = double.Parse(parts[13]);
-                                Model.rg.j[row] = double.Parse(parts[14]);
-                                Model.rg.J[row] = double.Parse(parts[15]);
-                                Model.rg.k[row] = double.Parse(parts[16]);
-                                Model.rg.K[row] = double.Parse(parts[17]);
-                                Model.rg.l[row] = double.Parse(parts[18]);
-                                Model.rg.L[row] = double.Parse(parts[19]);
-                                Model.rg.m[row] = double.Parse(parts[20]);
-                                Model.rg.M[row] = double.Parse(parts[21]);
+                                Model.Sections.I[row] = double.Parse(parts[13]);
+                                Model.Sections.j[row] = double.Parse(parts[14]);
+                                Model.Sections.J[row] = double.Parse(parts[15]);
+                                Model.Sections.k[row] = double.Parse(parts[16]);
+                                Model.Sections.K[row] = double.Parse(parts[17]);
+                                Model.Sections.l[row] = double.Parse(parts[18]);
+                                Model.Sections.L[row] = double.Parse(parts[19]);
+                                Model.Sections.m[row] = double.Parse(parts[20]);
+                                Model.Sections.M[row] = double.Parse(parts[21]);
                                 break;
                             }
                     }
                 }
                 else if (kind == (string)StringTable.DecodeTextAt416Length14())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
                     subKind = parts[16].Trim();
                     if (subKind == (string)StringTable.DecodeTextAt15728Length4())
                     {
                         index = index + 1;
                         line = lines[index - 1];
                         parts = line.Split(',');
-                        Model.rg.oj[row] = parts[0].Trim();
-                        Model.rg.ox[row] = parts[1].Trim();
-                        Model.rg.oy[row] = parts[2].Trim();
+                        Model.Sections.oj[row] = parts[0].Trim();
+                        Model.Sections.SizeText[row] = parts[1].Trim();
+                        Model.Sections.LowerSizeText[row] = parts[2].Trim();
                     }
                     else if (subKind == (string)StringTable.DecodeTextAt3962Length8())
                     {
@@ -923,10 +923,10 @@ namespace InputModel
                 }
                 else if (kind == (string)StringTable.DecodeTextAt166Length18())
                 {
-                    Model.rg.oc[row] = int.Parse(parts[0]);
-                    Model.rg.od[row] = parts[1].Trim();
-                    Model.rg.oe[row] = parts[2].Trim();
-                    Model.rg.of[row] = parts[3].Trim();
+                    Model.Sections.Id[row] = int.Parse(parts[0]);
+                    Model.Sections.Type[row] = parts[1].Trim();
+                    Model.Sections.Name[row] = parts[2].Trim();
+                    Model.Sections.of[row] = parts[3].Trim();
                     index = index + 1;
                     index = index + 1;
                 }
@@ -942,7 +942,7 @@ namespace InputModel
         /// continuation lines. Pass 0 skips the two extra lines for that kind so the count stays
         /// aligned with the fill pass.
         /// </summary>
-        private static void ReadSubbasinRows(int pass, ref int index, ref string[] lines)
+        private static void ReadThicknesses(int pass, ref int index, ref string[] lines)
         {
             int column;
             string line, head;
@@ -979,7 +979,7 @@ namespace InputModel
                     if (id > 0) row++;
                 }
 
-                Model.rh.pg = row;
+                Model.Thicknesses.Count = row;
                 return;
             }
 
@@ -1007,50 +1007,50 @@ namespace InputModel
                 subKind = parts[2].Trim();
                 if (kind == (string)StringTable.DecodeTextAt622Length10())
                 {
-                    Model.rh.ph[row] = int.Parse(parts[0]);
-                    Model.rh.pi[row] = parts[1].Trim();
-                    Model.rh.pm[row] = parts[2].Trim();
-                    Model.rh.pn[row] = double.Parse(parts[3]);
-                    Model.rh.po[row] = double.Parse(parts[4]);
-                    Model.rh.pp[row] = parts[5].Trim();
-                    Model.rh.pq[row] = short.Parse(parts[6]);
-                    Model.rh.pr[row] = double.Parse(parts[7]);
+                    Model.Thicknesses.Id[row] = int.Parse(parts[0]);
+                    Model.Thicknesses.Type[row] = parts[1].Trim();
+                    Model.Thicknesses.pm[row] = parts[2].Trim();
+                    Model.Thicknesses.Thickness[row] = double.Parse(parts[3]);
+                    Model.Thicknesses.po[row] = double.Parse(parts[4]);
+                    Model.Thicknesses.pp[row] = parts[5].Trim();
+                    Model.Thicknesses.pq[row] = short.Parse(parts[6]);
+                    Model.Thicknesses.pr[row] = double.Parse(parts[7]);
                 }
                 else if (kind == (string)StringTable.DecodeTextAt48214Length18())
                 {
                     if (subKind == (string)StringTable.DecodeTextAt622Length10())
                     {
-                        Model.rh.ph[row] = int.Parse(parts[0]);
-                        Model.rh.pi[row] = parts[1].Trim();
-                        Model.rh.pj[row] = parts[2].Trim();
-                        Model.rh.pk[row] = parts[3].Trim();
-                        Model.rh.pl[row] = double.Parse(parts[4]);
+                        Model.Thicknesses.Id[row] = int.Parse(parts[0]);
+                        Model.Thicknesses.Type[row] = parts[1].Trim();
+                        Model.Thicknesses.pj[row] = parts[2].Trim();
+                        Model.Thicknesses.pk[row] = parts[3].Trim();
+                        Model.Thicknesses.pl[row] = double.Parse(parts[4]);
                         // The next two lines carry pairs of name and values. pw/px and py/pz each
                         // take the same column, so both copies start equal.
                         index = index + 1;
                         line = lines[index - 1];
                         parts = line.Split(',');
-                        Model.rh.ps[row] = parts[0].Trim();
-                        Model.rh.pn[row] = double.Parse(parts[1]);
-                        Model.rh.po[row] = double.Parse(parts[2]);
-                        Model.rh.pw[row] = double.Parse(parts[3]);
-                        Model.rh.px[row] = double.Parse(parts[3]);
+                        Model.Thicknesses.ps[row] = parts[0].Trim();
+                        Model.Thicknesses.Thickness[row] = double.Parse(parts[1]);
+                        Model.Thicknesses.po[row] = double.Parse(parts[2]);
+                        Model.Thicknesses.pw[row] = double.Parse(parts[3]);
+                        Model.Thicknesses.px[row] = double.Parse(parts[3]);
                         index = index + 1;
                         line = lines[index - 1];
                         parts = line.Split(',');
-                        Model.rh.pt[row] = parts[0].Trim();
-                        Model.rh.pu[row] = double.Parse(parts[1]);
-                        Model.rh.pv[row] = double.Parse(parts[2]);
-                        Model.rh.py[row] = double.Parse(parts[3]);
-                        Model.rh.pz[row] = double.Parse(parts[3]);
+                        Model.Thicknesses.pt[row] = parts[0].Trim();
+                        Model.Thicknesses.pu[row] = double.Parse(parts[1]);
+                        Model.Thicknesses.pv[row] = double.Parse(parts[2]);
+                        Model.Thicknesses.py[row] = double.Parse(parts[3]);
+                        Model.Thicknesses.pz[row] = double.Parse(parts[3]);
                     }
                     else if (subKind == (string)StringTable.DecodeTextAt3962Length8())
                     {
-                        Model.rh.ph[row] = int.Parse(parts[0]);
-                        Model.rh.pi[row] = parts[1].Trim();
-                        Model.rh.pj[row] = parts[2].Trim();
-                        Model.rh.pk[row] = parts[3].Trim();
-                        Model.rh.pn[row] = double.Parse(parts[4]);
+                        Model.Thicknesses.Id[row] = int.Parse(parts[0]);
+                        Model.Thicknesses.Type[row] = parts[1].Trim();
+                        Model.Thicknesses.pj[row] = parts[2].Trim();
+                        Model.Thicknesses.pk[row] = parts[3].Trim();
+                        Model.Thicknesses.Thickness[row] = double.Parse(parts[4]);
                         // For these sub-kinds the two continuation lines are skipped unread,
                         // keeping index aligned with pass 0.
                         index = index + 1;
@@ -1058,12 +1058,12 @@ namespace InputModel
                     }
                     else if (subKind == (string)StringTable.DecodeTextAt15728Length4())
                     {
-                        Model.rh.ph[row] = int.Parse(parts[0]);
-                        Model.rh.pi[row] = parts[1].Trim();
-                        Model.rh.pj[row] = parts[2].Trim();
-                        Model.rh.pk[row] = parts[3].Trim();
-                        Model.rh.pn[row] = double.Parse(parts[4]);
-                        Model.rh.qa[row] = parts[5].Trim();
+                        Model.Thicknesses.Id[row] = int.Parse(parts[0]);
+                        Model.Thicknesses.Type[row] = parts[1].Trim();
+                        Model.Thicknesses.pj[row] = parts[2].Trim();
+                        Model.Thicknesses.pk[row] = parts[3].Trim();
+                        Model.Thicknesses.Thickness[row] = double.Parse(parts[4]);
+                        Model.Thicknesses.qa[row] = parts[5].Trim();
                         index = index + 1;
                         index = index + 1;
                     }
@@ -1074,7 +1074,7 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Reads the storey table and sorts it by elevation qj, ascending. Rows with an empty name
+        /// Reads the storey table and sorts it by elevation Level, ascending. Rows with an empty name
         /// are neither counted nor stored. Everything that bands by storey assumes the order left
         /// by this sort.
         /// </summary>
@@ -1103,7 +1103,7 @@ namespace InputModel
                     if (name != "") row++;
                 }
 
-                Model.ri.qh = row;
+                Model.Storeys.Count = row;
                 return;
             }
 
@@ -1128,21 +1128,21 @@ namespace InputModel
 
                 if (parts[0].Trim() != "")
                 {
-                    Model.ri.qi[row] = parts[0].Trim();
-                    Model.ri.qj[row] = double.Parse(parts[1]);
-                    Model.ri.qk[row] = parts[2].Trim();
-                    Model.ri.ql[row] = double.Parse(parts[3]);
-                    Model.ri.qm[row] = double.Parse(parts[4]);
-                    Model.ri.qn[row] = double.Parse(parts[5]);
-                    Model.ri.qo[row] = double.Parse(parts[6]);
-                    Model.ri.qp[row] = byte.Parse(parts[7]);
-                    Model.ri.qq[row] = byte.Parse(parts[8]);
-                    Model.ri.qr[row] = byte.Parse(parts[9]);
-                    Model.ri.qs[row] = byte.Parse(parts[10]);
-                    Model.ri.qt[row] = byte.Parse(parts[11]);
-                    Model.ri.qu[row] = byte.Parse(parts[12]);
-                    Model.ri.qv[row] = byte.Parse(parts[13]);
-                    Model.ri.qw[row] = byte.Parse(parts[14]);
+                    Model.Storeys.Name[row] = parts[0].Trim();
+                    Model.Storeys.Level[row] = double.Parse(parts[1]);
+                    Model.Storeys.qk[row] = parts[2].Trim();
+                    Model.Storeys.ql[row] = double.Parse(parts[3]);
+                    Model.Storeys.qm[row] = double.Parse(parts[4]);
+                    Model.Storeys.qn[row] = double.Parse(parts[5]);
+                    Model.Storeys.qo[row] = double.Parse(parts[6]);
+                    Model.Storeys.qp[row] = byte.Parse(parts[7]);
+                    Model.Storeys.qq[row] = byte.Parse(parts[8]);
+                    Model.Storeys.qr[row] = byte.Parse(parts[9]);
+                    Model.Storeys.qs[row] = byte.Parse(parts[10]);
+                    Model.Storeys.qt[row] = byte.Parse(parts[11]);
+                    Model.Storeys.qu[row] = byte.Parse(parts[12]);
+                    Model.Storeys.qv[row] = byte.Parse(parts[13]);
+                    Model.Storeys.qw[row] = byte.Parse(parts[14]);
                     row++;
                 }
             }
@@ -1154,23 +1154,23 @@ namespace InputModel
             {
                 for (second = first + 1; second < row; second++)
                 {
-                    if (Model.ri.qj[first] > Model.ri.qj[second])
+                    if (Model.Storeys.Level[first] > Model.Storeys.Level[second])
                     {
-                        InputDialogs.jk<string>(ref Model.ri.qi[first], ref Model.ri.qi[second]);
-                        InputDialogs.jk<double>(ref Model.ri.qj[first], ref Model.ri.qj[second]);
-                        InputDialogs.jk<string>(ref Model.ri.qk[first], ref Model.ri.qk[second]);
-                        InputDialogs.jk<double>(ref Model.ri.ql[first], ref Model.ri.ql[second]);
-                        InputDialogs.jk<double>(ref Model.ri.qm[first], ref Model.ri.qm[second]);
-                        InputDialogs.jk<double>(ref Model.ri.qn[first], ref Model.ri.qn[second]);
-                        InputDialogs.jk<double>(ref Model.ri.qo[first], ref Model.ri.qo[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qp[first], ref Model.ri.qp[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qq[first], ref Model.ri.qq[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qr[first], ref Model.ri.qr[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qs[first], ref Model.ri.qs[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qt[first], ref Model.ri.qt[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qu[first], ref Model.ri.qu[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qv[first], ref Model.ri.qv[second]);
-                        InputDialogs.jk<byte>(ref Model.ri.qw[first], ref Model.ri.qw[second]);
+                        InputDialogs.jk<string>(ref Model.Storeys.Name[first], ref Model.Storeys.Name[second]);
+                        InputDialogs.jk<double>(ref Model.Storeys.Level[first], ref Model.Storeys.Level[second]);
+                        InputDialogs.jk<string>(ref Model.Storeys.qk[first], ref Model.Storeys.qk[second]);
+                        InputDialogs.jk<double>(ref Model.Storeys.ql[first], ref Model.Storeys.ql[second]);
+                        InputDialogs.jk<double>(ref Model.Storeys.qm[first], ref Model.Storeys.qm[second]);
+                        InputDialogs.jk<double>(ref Model.Storeys.qn[first], ref Model.Storeys.qn[second]);
+                        InputDialogs.jk<double>(ref Model.Storeys.qo[first], ref Model.Storeys.qo[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qp[first], ref Model.Storeys.qp[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qq[first], ref Model.Storeys.qq[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qr[first], ref Model.Storeys.qr[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qs[first], ref Model.Storeys.qs[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qt[first], ref Model.Storeys.qt[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qu[first], ref Model.Storeys.qu[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qv[first], ref Model.Storeys.qv[second]);
+                        InputDialogs.jk<byte>(ref Model.Storeys.qw[first], ref Model.Storeys.qw[second]);
                     }
                 }
             }
@@ -1180,7 +1180,7 @@ namespace InputModel
         /// Grid axes: each line's first field is "name=value", and the remaining fields are further
         /// values on the same axis. Pass 0 only records the count per axis. The fill pass resizes
         /// the coordinate array to the field count. Example: a line of three fields with the first
-        /// axis name stores lq = 3 and three coordinates. A later line for the same axis replaces
+        /// axis name stores XCount = 3 and three coordinates. A later line for the same axis replaces
         /// the earlier one.
         /// </summary>
         private static void ReadAxes(int pass, ref int index, ref string[] lines)
@@ -1211,12 +1211,12 @@ namespace InputModel
                     {
                         if (pair[0].Trim() == (string)StringTable.aar())
                         {
-                            Model.rc.lq = fieldCount;
+                            Model.Axes.XCount = fieldCount;
                         }
 
                         if (pair[0].Trim() == (string)StringTable.aas())
                         {
-                            Model.rc.lr = fieldCount;
+                            Model.Axes.YCount = fieldCount;
                         }
                     }
                 }
@@ -1242,25 +1242,25 @@ namespace InputModel
                 {
                     if (pair[0].Trim() == (string)StringTable.aar())
                     {
-                        Model.rc.lq = fieldCount;
-                        Array.Resize(ref Model.rc.ls, fieldCount);
+                        Model.Axes.XCount = fieldCount;
+                        Array.Resize(ref Model.Axes.X, fieldCount);
                         // The first coordinate comes from the right side of '='. A first field
                         // without '=' leaves pair with one element, and pair[1] is out of range.
-                        Model.rc.ls[0] = double.Parse(pair[1]);
+                        Model.Axes.X[0] = double.Parse(pair[1]);
                         for (column = 1; column < fieldCount; column++)
                         {
-                            Model.rc.ls[column] = double.Parse(fields[column]);
+                            Model.Axes.X[column] = double.Parse(fields[column]);
                         }
                     }
 
                     if (pair[0].Trim() == (string)StringTable.aas())
                     {
-                        Model.rc.lr = fieldCount;
-                        Array.Resize(ref Model.rc.lt, fieldCount);
-                        Model.rc.lt[0] = double.Parse(pair[1]);
+                        Model.Axes.YCount = fieldCount;
+                        Array.Resize(ref Model.Axes.Y, fieldCount);
+                        Model.Axes.Y[0] = double.Parse(pair[1]);
                         for (column = 1; column < fieldCount; column++)
                         {
-                            Model.rc.lt[column] = double.Parse(fields[column]);
+                            Model.Axes.Y[column] = double.Parse(fields[column]);
                         }
                     }
                 }
@@ -1269,8 +1269,8 @@ namespace InputModel
 
         /// <summary>
         /// Runs the post-read steps in a fixed order. Storey defaults come first, then member
-        /// storeys. Joint pair indices need mt already set per member. Node storeys, the grouping
-        /// passes and the joint-kind passes follow. Returns 0 always.
+        /// storeys. Pair indices need Kind already set per member. Node storeys and the grouping
+        /// passes follow. Returns 0 always.
         /// </summary>
         private static int PrepareModel(ref ModelData model)
         {
@@ -1281,49 +1281,49 @@ namespace InputModel
             // z. top starts at 0, so if every node is at or below 0 both storeys sit at 0.
             // Example: nodes at z 0, 3500 and 7000 give storeys at 0 and 7000, and the banding
             // midpoint is 3500.
-            if (model.ri.qh == 0)
+            if (model.Storeys.Count == 0)
             {
-                int nodeCount = model.rd.lv;
+                int nodeCount = model.Nodes.Count;
                 double top = 0d;
                 for (i = 0; i < nodeCount; i++)
                 {
-                    if (model.rd.lz[i] > top)
+                    if (model.Nodes.Z[i] > top)
                     {
-                        top = model.rd.lz[i];
+                        top = model.Nodes.Z[i];
                     }
                 }
 
-                // qx(2) must size the storey arrays before the two entries are written.
-                model.ri.qx(2);
-                model.ri.qh = 2;
-                model.ri.qi[0] = (string)StringTable.DecodeTextAt18Length2();
-                model.ri.qj[0] = 0d;
-                model.ri.qi[1] = (string)StringTable.DecodeTextAt26Length2();
-                model.ri.qj[1] = top;
+                // Resize(2) must size the storey arrays before the two entries are written.
+                model.Storeys.Resize(2);
+                model.Storeys.Count = 2;
+                model.Storeys.Name[0] = (string)StringTable.DecodeTextAt18Length2();
+                model.Storeys.Level[0] = 0d;
+                model.Storeys.Name[1] = (string)StringTable.DecodeTextAt26Length2();
+                model.Storeys.Level[1] = top;
             }
 
-            ya(ref model);
+            ClassifyMembers(ref model);
             AssignElementLevels(ref model);
-            AssignJointTypes(ref model);
+            AssignPairIndices(ref model);
             AssignNodeLevels(ref model);
-            sq(ref model);
-            sm((string)StringTable.aay(), ref model);
-            sm((string)StringTable.abb(), ref model);
-            sn((string)StringTable.aaz(), ref model);
-            sn((string)StringTable.aba(), ref model);
-            so((string)StringTable.abc(), ref model);
-            sp((string)StringTable.aav(), ref model);
-            sp((string)StringTable.aaw(), ref model);
-            sp((string)StringTable.aax(), ref model);
-            sq((string)StringTable.aau(), ref model);
+            StartGroups(ref model);
+            GroupLineMembers((string)StringTable.aay(), ref model);
+            GroupLineMembers((string)StringTable.abb(), ref model);
+            GroupLineMembers((string)StringTable.aaz(), ref model);
+            GroupLineMembers((string)StringTable.aba(), ref model);
+            GroupLineMembers((string)StringTable.abc(), ref model);
+            GroupPlateMembers((string)StringTable.aav(), ref model);
+            GroupPlateMembers((string)StringTable.aaw(), ref model);
+            GroupPlateMembers((string)StringTable.aax(), ref model);
+            GroupPlateMembers((string)StringTable.aau(), ref model);
 
             return result;
         }
 
         /// <summary>
-        /// Gives each member the storey its first node (mh) falls in. Each storey's band runs from
+        /// Gives each member the storey its first node (Node1) falls in. Each storey's band runs from
         /// the midpoint with the storey below to the midpoint with the storey above. The lowest
-        /// band is open down to -1e6, and the highest is open up to 1e6. Elevations in qj must be
+        /// band is open down to -1e6, and the highest is open up to 1e6. Elevations in Level must be
         /// ascending, which ReadLevels ensures by sorting. Example: storeys at 0, 3000 and 6000
         /// with a factor of 1 give bands (-1e6, 1500), [1500, 4500) and [4500, 1e6). A member
         /// starting at z = 3200 gets storey 1.
@@ -1332,9 +1332,9 @@ namespace InputModel
         {
             int i, j, nodeId;
             short level;
-            double unit = model.qz.kq;
+            double unit = model.Units.LengthFactor;
             Vector3 position;
-            int levelCount = model.ri.qh;
+            int levelCount = model.Storeys.Count;
             double[] lower = new double[levelCount];
             double[] upper = new double[levelCount];
 
@@ -1346,10 +1346,10 @@ namespace InputModel
                 }
                 else
                 {
-                    // Elevations and node z are both multiplied by the unit factor kq, so the
+                    // Elevations and node z are both multiplied by the unit factor LengthFactor, so the
                     // comparison below is made in one scale. The ±1e6 limits are not scaled, so
                     // they apply to the already-scaled values.
-                    lower[i] = (model.ri.qj[i - 1] + model.ri.qj[i]) / 2d * unit;
+                    lower[i] = (model.Storeys.Level[i - 1] + model.Storeys.Level[i]) / 2d * unit;
                 }
 
                 if (i == levelCount - 1)
@@ -1358,21 +1358,21 @@ namespace InputModel
                 }
                 else
                 {
-                    upper[i] = (model.ri.qj[i] + model.ri.qj[i + 1]) / 2d * unit;
+                    upper[i] = (model.Storeys.Level[i] + model.Storeys.Level[i + 1]) / 2d * unit;
                 }
             }
 
-            for (i = 0; i < model.re.mc; i++)
+            for (i = 0; i < model.Elements.Count; i++)
             {
-                // For line members ReadElements swaps the ends so that mh is the lower node, so a
+                // For line members ReadElements swaps the ends so that Node1 is the lower node, so a
                 // sloped member takes the storey of its lower end.
-                nodeId = model.re.mh[i];
+                nodeId = model.Elements.Node1[i];
                 position = FindNode(nodeId, ref model);
                 position.jj = position.jj * unit;
                 // -1 stays only if the scaled height lies outside every band, which can happen
                 // only beyond ±1e6. With zero storeys every member stays at -1.
                 level = -1;
-                model.re.mq[i] = level;
+                model.Elements.Storey[i] = level;
                 for (j = 0; j < levelCount; j++)
                 {
                     level++;
@@ -1380,7 +1380,7 @@ namespace InputModel
                     // exactly on a midpoint belongs to the storey above.
                     if (lower[j] <= position.jj && position.jj < upper[j])
                     {
-                        model.re.mq[i] = level;
+                        model.Elements.Storey[i] = level;
                         break;
                     }
                 }
@@ -1388,32 +1388,32 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Gives each classified member its pair position. The first joint family uses group 0
-        /// (reach rows), the second uses group 1 (subbasin rows). Members whose kind is null are
+        /// Gives each classified member its pair position. Line member kinds use group 0
+        /// (section rows), plate member kinds use group 1 (thickness rows). Members whose kind is null are
         /// skipped. Any other value leaves D unchanged.
         /// </summary>
-        private static void AssignJointTypes(ref ModelData model)
+        private static void AssignPairIndices(ref ModelData model)
         {
-            for (int i = 0; i < model.re.mc; i++)
+            for (int i = 0; i < model.Elements.Count; i++)
             {
-                int memberType = model.re.mg[i];
-                int sectionType = model.re.mf[i];
-                string joint = model.re.mt[i];
-                if (joint == null) continue;
-                if (joint == (string)StringTable.aay()
-                    || joint == (string)StringTable.aaz()
-                    || joint == (string)StringTable.aba()
-                    || joint == (string)StringTable.abb()
-                    || joint == (string)StringTable.abc())
+                int memberType = model.Elements.Section[i];
+                int sectionType = model.Elements.Material[i];
+                string memberKind = model.Elements.Kind[i];
+                if (memberKind == null) continue;
+                if (memberKind == (string)StringTable.aay()
+                    || memberKind == (string)StringTable.aaz()
+                    || memberKind == (string)StringTable.aba()
+                    || memberKind == (string)StringTable.abb()
+                    || memberKind == (string)StringTable.abc())
                 {
-                    model.re.D[i] = FindPairIndex(0, memberType, sectionType);
+                    model.Elements.PairIndex[i] = FindPairIndex(0, memberType, sectionType);
                 }
-                else if (joint == (string)StringTable.aau()
-                    || joint == (string)StringTable.aav()
-                    || joint == (string)StringTable.aaw()
-                    || joint == (string)StringTable.aax())
+                else if (memberKind == (string)StringTable.aau()
+                    || memberKind == (string)StringTable.aav()
+                    || memberKind == (string)StringTable.aaw()
+                    || memberKind == (string)StringTable.aax())
                 {
-                    model.re.D[i] = FindPairIndex(1, memberType, sectionType);
+                    model.Elements.PairIndex[i] = FindPairIndex(1, memberType, sectionType);
                 }
             }
         }
@@ -1428,8 +1428,8 @@ namespace InputModel
             int i, j;
             double height;
             short level;
-            double unit = model.qz.kq;
-            int levelCount = model.ri.qh;
+            double unit = model.Units.LengthFactor;
+            int levelCount = model.Storeys.Count;
             double[] lower = new double[levelCount];
             double[] upper = new double[levelCount];
 
@@ -1441,7 +1441,7 @@ namespace InputModel
                 }
                 else
                 {
-                    lower[i] = (model.ri.qj[i - 1] + model.ri.qj[i]) / 2d * unit;
+                    lower[i] = (model.Storeys.Level[i - 1] + model.Storeys.Level[i]) / 2d * unit;
                 }
 
                 if (i == levelCount - 1)
@@ -1450,22 +1450,22 @@ namespace InputModel
                 }
                 else
                 {
-                    upper[i] = (model.ri.qj[i] + model.ri.qj[i + 1]) / 2d * unit;
+                    upper[i] = (model.Storeys.Level[i] + model.Storeys.Level[i + 1]) / 2d * unit;
                 }
             }
 
-            for (i = 0; i < model.rd.lv; i++)
+            for (i = 0; i < model.Nodes.Count; i++)
             {
-                // Node heights are scaled by kq the same way as the bounds.
-                height = model.rd.lz[i] * unit;
+                // Node heights are scaled by LengthFactor the same way as the bounds.
+                height = model.Nodes.Z[i] * unit;
                 level = -1;
-                model.rd.ma[i] = level;
+                model.Nodes.Storey[i] = level;
                 for (j = 0; j < levelCount; j++)
                 {
                     level++;
                     if (lower[j] <= height && height < upper[j])
                     {
-                        model.rd.ma[i] = level;
+                        model.Nodes.Storey[i] = level;
                         break;
                     }
                 }
@@ -1473,38 +1473,38 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Appends one reach row to target. pf is called with the new count before the write, so
+        /// Appends one section row to target. Resize is called with the new count before the write, so
         /// the table grows to count+1 and the row is written at the old count. All columns are
         /// copied, then storey, name, order, label and end keys are stamped on the copy. The
         /// storey, label and keys are also written back to the source row, so the source records
         /// which group it went to. Keys are stored uppercased.
         /// </summary>
-        private static void AppendCopy(ref ReachTable target, ref ReachTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
+        private static void AppendCopy(ref SectionTable target, ref SectionTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
         {
-            int row = target.ob;
+            int row = target.Count;
             row++;
-            target.pf(row);
+            target.Resize(row);
             row--;
 
-            target.oc[row] = source.oc[sourceRow];
-            target.od[row] = source.od[sourceRow];
-            target.oe[row] = source.oe[sourceRow];
+            target.Id[row] = source.Id[sourceRow];
+            target.Type[row] = source.Type[sourceRow];
+            target.Name[row] = source.Name[sourceRow];
             target.of[row] = source.of[sourceRow];
-            target.og[row] = source.og[sourceRow];
-            target.oh[row] = source.oh[sourceRow];
+            target.Style[row] = source.Style[sourceRow];
+            target.SizeSource[row] = source.SizeSource[sourceRow];
             target.oi[row] = source.oi[sourceRow];
             target.oj[row] = source.oj[sourceRow];
             target.ok[row] = source.ok[sourceRow];
-            target.ol[row] = source.ol[sourceRow];
-            target.om[row] = source.om[sourceRow];
-            target.oo[row] = source.oo[sourceRow];
-            target.op[row] = source.op[sourceRow];
-            target.oq[row] = source.oq[sourceRow];
-            target.os[row] = source.os[sourceRow];
-            target.ot[row] = source.ot[sourceRow];
-            target.ou[row] = source.ou[sourceRow];
-            target.ov[row] = source.ov[sourceRow];
-            target.ow[row] = source.ow[sourceRow];
+            target.Size1[row] = source.Size1[sourceRow];
+            target.Size2[row] = source.Size2[sourceRow];
+            target.Size3[row] = source.Size3[sourceRow];
+            target.Size4[row] = source.Size4[sourceRow];
+            target.Size5[row] = source.Size5[sourceRow];
+            target.Size6[row] = source.Size6[sourceRow];
+            target.Size7[row] = source.Size7[sourceRow];
+            target.Size8[row] = source.Size8[sourceRow];
+            target.Size9[row] = source.Size9[sourceRow];
+            target.Size10[row] = source.Size10[sourceRow];
             target.a[row] = source.a[sourceRow];
             target.A[row] = source.A[sourceRow];
             target.b[row] = source.b[sourceRow];
@@ -1522,8 +1522,8 @@ namespace InputModel
             target.h[row] = source.h[sourceRow];
             target.H[row] = source.H[sourceRow];
             target.i[row] = source.i[sourceRow];
-            target.ox[row] = source.ox[sourceRow];
-            target.oy[row] = source.oy[sourceRow];
+            target.SizeText[row] = source.SizeText[sourceRow];
+            target.LowerSizeText[row] = source.LowerSizeText[sourceRow];
             target.I[row] = source.I[sourceRow];
             target.j[row] = source.j[sourceRow];
             target.J[row] = source.J[sourceRow];
@@ -1533,41 +1533,41 @@ namespace InputModel
             target.L[row] = source.L[sourceRow];
             target.m[row] = source.m[sourceRow];
             target.M[row] = source.M[sourceRow];
-            target.oz[row] = source.oz[sourceRow];
+            target.Order[row] = source.Order[sourceRow];
 
-            target.pa[row] = (short)level;
-            // oe and oz are set from the arguments after the copy, so they override the copied
+            target.Storey[row] = (short)level;
+            // Name and Order are set from the arguments after the copy, so they override the copied
             // values.
-            target.oe[row] = name;
-            target.oz[row] = order;
-            target.pb[row] = label;
-            target.pc[row] = startKey.ToUpper();
-            target.pd[row] = endKey.ToUpper();
+            target.Name[row] = name;
+            target.Order[row] = order;
+            target.Label[row] = label;
+            target.StartKey[row] = startKey.ToUpper();
+            target.EndKey[row] = endKey.ToUpper();
 
-            source.pa[sourceRow] = (short)level;
-            source.pb[sourceRow] = label;
-            source.pc[sourceRow] = startKey.ToUpper();
-            source.pd[sourceRow] = endKey.ToUpper();
+            source.Storey[sourceRow] = (short)level;
+            source.Label[sourceRow] = label;
+            source.StartKey[sourceRow] = startKey.ToUpper();
+            source.EndKey[sourceRow] = endKey.ToUpper();
         }
 
         /// <summary>
-        /// Subbasin version of the append. Unlike the reach version, it writes nothing back to the
+        /// Thickness version of the append. Unlike the section version, it writes nothing back to the
         /// source row.
         /// </summary>
-        private static void AppendCopy(ref SubbasinTable target, ref SubbasinTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
+        private static void AppendCopy(ref ThicknessTable target, ref ThicknessTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
         {
-            int row = target.pg;
+            int row = target.Count;
             row++;
-            target.qg(row);
+            target.Resize(row);
             row--;
 
-            target.ph[row] = source.ph[sourceRow];
-            target.pi[row] = source.pi[sourceRow];
+            target.Id[row] = source.Id[sourceRow];
+            target.Type[row] = source.Type[sourceRow];
             target.pj[row] = source.pj[sourceRow];
             target.pk[row] = source.pk[sourceRow];
             target.pl[row] = source.pl[sourceRow];
             target.pm[row] = source.pm[sourceRow];
-            target.pn[row] = source.pn[sourceRow];
+            target.Thickness[row] = source.Thickness[sourceRow];
             target.po[row] = source.po[sourceRow];
             target.pp[row] = source.pp[sourceRow];
             target.pq[row] = source.pq[sourceRow];
@@ -1581,26 +1581,26 @@ namespace InputModel
             target.py[row] = source.py[sourceRow];
             target.pz[row] = source.pz[sourceRow];
             target.qa[row] = source.qa[sourceRow];
-            target.qd[row] = (short)level;
-            target.qb[row] = name;
-            target.qc[row] = order;
-            target.qe[row] = label;
-            target.a[row] = startKey.ToUpper();
-            target.A[row] = endKey.ToUpper();
+            target.Storey[row] = (short)level;
+            target.Name[row] = name;
+            target.Order[row] = order;
+            target.Label[row] = label;
+            target.StartKey[row] = startKey.ToUpper();
+            target.EndKey[row] = endKey.ToUpper();
         }
 
         /// <summary>
-        /// Linear search for the first reach row with this id. Returns -1 when absent. The loop
-        /// bound is ob, not the array length, so unused trailing slots are never matched.
+        /// Linear search for the first section row with this id. Returns -1 when absent. The loop
+        /// bound is Count, not the array length, so unused trailing slots are never matched.
         /// </summary>
-        private static int FindReachIndex(int id)
+        private static int FindSectionIndex(int id)
         {
             int i;
             int found = -1;
-            ReachTable table = Model.rg;
-            for (i = 0; i < table.ob; i++)
+            SectionTable table = Model.Sections;
+            for (i = 0; i < table.Count; i++)
             {
-                if (table.oc[i] == id)
+                if (table.Id[i] == id)
                 {
                     found = i;
                     break;
@@ -1611,16 +1611,16 @@ namespace InputModel
         }
 
         /// <summary>
-        /// First subbasin row with this id, or -1.
+        /// First thickness row with this id, or -1.
         /// </summary>
-        private static int FindSubbasinIndex(int id)
+        private static int FindThicknessIndex(int id)
         {
             int i;
             int found = -1;
-            SubbasinTable table = Model.rh;
-            for (i = 0; i < table.pg; i++)
+            ThicknessTable table = Model.Thicknesses;
+            for (i = 0; i < table.Count; i++)
             {
-                if (table.ph[i] == id)
+                if (table.Id[i] == id)
                 {
                     found = i;
                     break;
@@ -1631,16 +1631,16 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Returns the row kind and fills joint and its two main dimensions. A negative row gives
-        /// an empty kind and leaves joint and the outputs untouched.
+        /// Returns the row kind and fills description and its two main dimensions. A negative row
+        /// gives an empty kind and leaves description and the outputs untouched.
         /// </summary>
-        private static string DescribeJoint(int row, ref b joint, ref double primary, ref double secondary, ref int variant)
+        private static string DescribeSection(int row, ref SectionDescription description, ref double primary, ref double secondary, ref int variant)
         {
-            ReachTable table = Model.rg;
+            SectionTable table = Model.Sections;
             string kind;
             if (row >= 0)
             {
-                kind = DescribeJoint(row, ref joint, ref primary, ref secondary, ref variant, table);
+                kind = DescribeSection(row, ref description, ref primary, ref secondary, ref variant, table);
             }
             else
             {
@@ -1651,276 +1651,276 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Describes the joint for one reach row. si() resets joint first, so fields that no branch
+        /// Describes the section of one section row. Clear() resets description first, so fields that no branch
         /// sets keep their reset state. variant is set to 0 up front and raised to 1 only by the
         /// second style of each pair. primary and secondary take the two governing sizes in an
-        /// order that depends on the style. Values from the table are multiplied by kq. Values
+        /// order that depends on the style. Values from the table are multiplied by LengthFactor. Values
         /// parsed from size text are used as written.
         /// </summary>
-        internal static string DescribeJoint(int row, ref b joint, ref double primary, ref double secondary, ref int variant, ReachTable table)
+        internal static string DescribeSection(int row, ref SectionDescription description, ref double primary, ref double secondary, ref int variant, SectionTable table)
         {
             string sizeText = "";
             string sizeKind = "";
             string style = "";
             short sizeSource = 0;
-            joint.si();
+            description.Clear();
             double[] sizes = new double[10];
             double[] lowerSizes = new double[10];
 
-            string kind = table.od[row];
-            double unit = Model.qz.kq;
+            string kind = table.Type[row];
+            double unit = Model.Units.LengthFactor;
             variant = 0;
 
             if (kind == (string)StringTable.DecodeTextAt16548Length12())
             {
-                style = table.og[row].ToUpper();
-                sizeSource = table.oh[row];
-                // Size source 1 means dimensions come from the size text in ox, not the numeric
-                // columns. The lower part uses oy.
+                style = table.Style[row].ToUpper();
+                sizeSource = table.SizeSource[row];
+                // Size source 1 means dimensions come from the size text in SizeText, not the numeric
+                // columns. The lower part uses LowerSizeText.
                 if (sizeSource == 1)
                 {
-                    sizeText = table.ox[row].ToUpper();
+                    sizeText = table.SizeText[row].ToUpper();
                     ParseSize(sizeText, ref sizeKind, ref sizes);
                 }
 
                 if (style == (string)StringTable.DecodeTextAt10212Length4())
                 {
-                    joint.rt = (string)StringTable.aao();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rx = table.ol[row] * unit;
-                    joint.rw = table.om[row] * unit;
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.aao();
+                    description.CShape = (string)StringTable.zt();
+                    description.CD = table.Size1[row] * unit;
+                    description.CB = table.Size2[row] * unit;
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.DecodeTextAt892Length4())
                 {
-                    joint.rt = (string)StringTable.aao();
-                    joint.ru = (string)StringTable.zv();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.ol[row] * unit;
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.aao();
+                    description.CShape = (string)StringTable.zv();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size1[row] * unit;
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.yg())
                 {
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.yg();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
-                    primary = joint.sa;
-                    secondary = joint.rz;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.yg();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
+                    primary = description.B;
+                    secondary = description.H;
                 }
                 else if (style == (string)StringTable.ym())
                 {
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.ym();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.ym();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else if (style == (string)StringTable.yj() || style == (string)StringTable.yr())
                 {
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.yj();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.yj();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else if (style == (string)StringTable.yf())
                 {
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.yf();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.yf(), (string)StringTable.DecodeTextAt44720Length4(), sizes, table, row, unit, false);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.yf();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.yf(), (string)StringTable.DecodeTextAt44720Length4(), sizes, table, row, unit, false);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else if (style == (string)StringTable.yi())
                 {
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.yi();
-                    // With numeric sizes, sd is cleared before SetMainPlate fills the plate.
-                    if (sizeSource != 1) joint.sd = "";
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.zr(), (string)StringTable.DecodeTextAt44646Length4(), sizes, table, row, unit, false);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.yi();
+                    // With numeric sizes, Steel2 is cleared before SetMainPlate fills the plate.
+                    if (sizeSource != 1) description.Steel2 = "";
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.zr(), (string)StringTable.DecodeTextAt44646Length4(), sizes, table, row, unit, false);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else
                 {
-                    joint.rv = style;
+                    description.SShape = style;
                 }
             }
             else if (kind == (string)StringTable.DecodeTextAt892Length6())
             {
-                style = table.og[row].ToUpper();
-                sizeSource = table.oh[row];
+                style = table.Style[row].ToUpper();
+                sizeSource = table.SizeSource[row];
                 if (sizeSource == 1)
                 {
-                    sizeText = table.ox[row].ToUpper();
+                    sizeText = table.SizeText[row].ToUpper();
                     ParseSize(sizeText, ref sizeKind, ref sizes);
-                    sizeText = table.oy[row].ToUpper();
+                    sizeText = table.LowerSizeText[row].ToUpper();
                     ParseSize(sizeText, ref sizeKind, ref lowerSizes);
                 }
 
                 if (style == (string)StringTable.zh())
                 {
                     variant = 1;
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.yj();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.yj();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else if (style == (string)StringTable.zi())
                 {
                     variant = 1;
-                    joint.rt = (string)StringTable.aat();
-                    joint.rv = (string)StringTable.ym();
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
-                    primary = joint.rz;
-                    secondary = joint.sa;
+                    description.Type = (string)StringTable.aat();
+                    description.SShape = (string)StringTable.ym();
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
+                    primary = description.H;
+                    secondary = description.B;
                 }
                 else if (style == (string)StringTable.yz() || style == (string)StringTable.za())
                 {
                     if (style == (string)StringTable.za()) variant = 1;
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rv = (string)StringTable.yj();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zt();
+                    description.SShape = (string)StringTable.yj();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zb() || style == (string)StringTable.zc())
                 {
                     if (style == (string)StringTable.zc()) variant = 1;
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rv = (string)StringTable.ym();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zt();
+                    description.SShape = (string)StringTable.ym();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zd() || style == (string)StringTable.ze())
                 {
                     if (style == (string)StringTable.ze()) variant = 1;
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zv();
-                    joint.rv = (string)StringTable.yj();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zv();
+                    description.SShape = (string)StringTable.yj();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.DecodeTextAt44754Length4(), (string)StringTable.DecodeTextAt44754Length4(), sizes, table, row, unit, false);
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zf() || style == (string)StringTable.zg())
                 {
                     if (style == (string)StringTable.zg()) variant = 1;
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zv();
-                    joint.rv = (string)StringTable.ym();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zv();
+                    description.SShape = (string)StringTable.ym();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.ym(), (string)StringTable.ym(), sizes, table, row, unit, true);
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zj())
                 {
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rv = (string)StringTable.yg();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zt();
+                    description.SShape = (string)StringTable.yg();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zl())
                 {
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zv();
-                    joint.rv = (string)StringTable.yg();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zv();
+                    description.SShape = (string)StringTable.yg();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
                     if (sizeSource == 1)
                     {
-                        joint.sd = (string)StringTable.yg();
-                        joint.se = sizes[0];
-                        joint.sf = sizes[1];
-                        joint.sg = sizes[2];
-                        joint.sh = sizes[3];
+                        description.Steel2 = (string)StringTable.yg();
+                        description.H2 = sizes[0];
+                        description.B2 = sizes[1];
+                        description.TW2 = sizes[2];
+                        description.TF2 = sizes[3];
                     }
                     else
                     {
-                        joint.sd = (string)StringTable.DecodeTextAt32518Length4();
-                        joint.se = table.ol[row] * unit;
-                        joint.sf = table.om[row] * unit;
-                        joint.sg = table.oo[row] * unit;
-                        joint.sh = table.op[row] * unit;
+                        description.Steel2 = (string)StringTable.DecodeTextAt32518Length4();
+                        description.H2 = table.Size1[row] * unit;
+                        description.B2 = table.Size2[row] * unit;
+                        description.TW2 = table.Size3[row] * unit;
+                        description.TF2 = table.Size4[row] * unit;
                     }
 
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zn())
                 {
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rv = (string)StringTable.DecodeTextAt27592Length4();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zt();
+                    description.SShape = (string)StringTable.DecodeTextAt27592Length4();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
                     if (sizeSource == 1)
                     {
-                        joint.sd = (string)StringTable.yg();
+                        description.Steel2 = (string)StringTable.yg();
                         // The first parsed lower dimension is doubled here, but the numeric-column
-                        // path uses oq as is.
-                        joint.se = lowerSizes[0] * 2d;
-                        joint.sf = lowerSizes[1];
-                        joint.sg = lowerSizes[2];
-                        joint.sh = lowerSizes[3];
+                        // path uses Size5 as is.
+                        description.H2 = lowerSizes[0] * 2d;
+                        description.B2 = lowerSizes[1];
+                        description.TW2 = lowerSizes[2];
+                        description.TF2 = lowerSizes[3];
                     }
                     else
                     {
-                        joint.sd = (string)StringTable.DecodeTextAt32518Length4();
-                        joint.se = table.oq[row] * unit;
-                        joint.sf = table.os[row] * unit;
-                        joint.sg = table.ot[row] * unit;
-                        joint.sh = table.ou[row] * unit;
+                        description.Steel2 = (string)StringTable.DecodeTextAt32518Length4();
+                        description.H2 = table.Size5[row] * unit;
+                        description.B2 = table.Size6[row] * unit;
+                        description.TW2 = table.Size7[row] * unit;
+                        description.TF2 = table.Size8[row] * unit;
                     }
 
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
                 else if (style == (string)StringTable.zo())
                 {
-                    joint.rt = (string)StringTable.DecodeTextAt892Length6();
-                    joint.ru = (string)StringTable.zt();
-                    joint.rv = (string)StringTable.DecodeTextAt4936Length4();
-                    joint.rw = table.ol[row] * unit;
-                    joint.rx = table.om[row] * unit;
-                    SetMainPlate(ref joint, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
+                    description.Type = (string)StringTable.DecodeTextAt892Length6();
+                    description.CShape = (string)StringTable.zt();
+                    description.SShape = (string)StringTable.DecodeTextAt4936Length4();
+                    description.CB = table.Size1[row] * unit;
+                    description.CD = table.Size2[row] * unit;
+                    SetMainPlate(ref description, sizeSource, (string)StringTable.yg(), (string)StringTable.DecodeTextAt32518Length4(), sizes, table, row, unit, false);
                     if (sizeSource == 1)
                     {
-                        joint.sd = (string)StringTable.zr();
-                        joint.se = lowerSizes[0];
-                        joint.sf = lowerSizes[1];
-                        joint.sg = lowerSizes[2];
-                        joint.sh = lowerSizes[3];
+                        description.Steel2 = (string)StringTable.zr();
+                        description.H2 = lowerSizes[0];
+                        description.B2 = lowerSizes[1];
+                        description.TW2 = lowerSizes[2];
+                        description.TF2 = lowerSizes[3];
                     }
                     else
                     {
-                        joint.sd = (string)StringTable.DecodeTextAt44646Length4();
-                        joint.se = table.oq[row] * unit;
-                        joint.sf = table.os[row] * unit;
-                        joint.sg = table.ot[row] * unit;
-                        joint.sh = table.ou[row] * unit;
+                        description.Steel2 = (string)StringTable.DecodeTextAt44646Length4();
+                        description.H2 = table.Size5[row] * unit;
+                        description.B2 = table.Size6[row] * unit;
+                        description.TW2 = table.Size7[row] * unit;
+                        description.TF2 = table.Size8[row] * unit;
                     }
 
-                    primary = joint.rw;
-                    secondary = joint.rx;
+                    primary = description.CB;
+                    secondary = description.CD;
                 }
             }
 
@@ -1929,27 +1929,27 @@ namespace InputModel
 
         /// <summary>
         /// Fills the main plate from parsed sizes or table columns. When paired, the first value
-        /// serves both rz and sa, and the second serves both sb and sc. Example: sizes {300, 12}
+        /// serves both H and B, and the second serves both TW and TF. Example: sizes {300, 12}
         /// give 300, 300, 12, 12, while unpaired sizes {400, 200, 8, 13} give 400, 200, 8, 13. Only
         /// the table values are scaled by unit.
         /// </summary>
-        private static void SetMainPlate(ref b joint, short sizeSource, string parsedKind, string tableKind, double[] sizes, ReachTable table, int row, double unit, bool paired)
+        private static void SetMainPlate(ref SectionDescription description, short sizeSource, string parsedKind, string tableKind, double[] sizes, SectionTable table, int row, double unit, bool paired)
         {
             if (sizeSource == 1)
             {
-                joint.ry = parsedKind;
-                joint.rz = sizes[0];
-                joint.sa = paired ? sizes[0] : sizes[1];
-                joint.sb = paired ? sizes[1] : sizes[2];
-                joint.sc = paired ? sizes[1] : sizes[3];
+                description.Steel = parsedKind;
+                description.H = sizes[0];
+                description.B = paired ? sizes[0] : sizes[1];
+                description.TW = paired ? sizes[1] : sizes[2];
+                description.TF = paired ? sizes[1] : sizes[3];
             }
             else
             {
-                joint.ry = tableKind;
-                joint.rz = table.ol[row] * unit;
-                joint.sa = (paired ? table.ol[row] : table.om[row]) * unit;
-                joint.sb = (paired ? table.om[row] : table.oo[row]) * unit;
-                joint.sc = (paired ? table.om[row] : table.op[row]) * unit;
+                description.Steel = tableKind;
+                description.H = table.Size1[row] * unit;
+                description.B = (paired ? table.Size1[row] : table.Size2[row]) * unit;
+                description.TW = (paired ? table.Size2[row] : table.Size3[row]) * unit;
+                description.TF = (paired ? table.Size2[row] : table.Size4[row]) * unit;
             }
         }
 
@@ -2017,16 +2017,16 @@ namespace InputModel
         }
 
         /// <summary>
-        /// First channel row with this id, or -1.
+        /// First material row with this id, or -1.
         /// </summary>
-        private static int FindChannelIndex(int id)
+        private static int FindMaterialIndex(int id)
         {
             int i;
             int found = -1;
-            ChannelTable table = Model.rf;
-            for (i = 0; i < table.nb; i++)
+            MaterialTable table = Model.Materials;
+            for (i = 0; i < table.Count; i++)
             {
-                if (table.nc[i] == id)
+                if (table.Id[i] == id)
                 {
                     found = i;
                     break;
@@ -2038,34 +2038,34 @@ namespace InputModel
 
         /// <summary>
         /// Returns a 1-based position in a flattened pair table, not a found flag. Group 0 counts
-        /// (reach row, channel) pairs in reach-major order starting from 0. Group 1 counts
-        /// (subbasin row, channel) pairs after all group-0 pairs. Example: with 3 reach rows and 4
-        /// channels, a match at reach 1, channel 2 gives 1*4+3 = 8 in group 0, and group 1 starts
+        /// (section row, material) pairs in section-major order starting from 0. Group 1 counts
+        /// (thickness row, material) pairs after all group-0 pairs. Example: with 3 section rows and
+        /// 4 materials, a match at section 1, material 2 gives 1*4+3 = 8 in group 0, and group 1 starts
         /// counting at 12. With no match, the result is the last position of the group
-        /// (reachCount*channelCount for group 0). This reads the static Model, not a model passed
+        /// (sectionCount*materialCount for group 0). This reads the static Model, not a model passed
         /// by reference, so it sees whatever Model holds at the time of the call.
         /// </summary>
-        private static int FindPairIndex(int group, int rowId, int channelId)
+        private static int FindPairIndex(int group, int rowId, int materialId)
         {
             int i, j, found;
             int position = 0;
 
             ModelData model = Model;
-            int channelCount = model.rf.nb;
-            int reachCount = model.rg.ob;
-            int subbasinCount = model.rh.pg;
+            int materialCount = model.Materials.Count;
+            int sectionCount = model.Sections.Count;
+            int thicknessCount = model.Thicknesses.Count;
 
             switch (group)
             {
                 case 0:
                     position = 0;
                     found = 0;
-                    for (i = 0; i < reachCount; i++)
+                    for (i = 0; i < sectionCount; i++)
                     {
-                        for (j = 0; j < channelCount; j++)
+                        for (j = 0; j < materialCount; j++)
                         {
                             position++;
-                            if (model.rg.oc[i] == rowId && model.rf.nc[j] == channelId)
+                            if (model.Sections.Id[i] == rowId && model.Materials.Id[j] == materialId)
                             {
                                 // found = -1 only marks the match so the outer loop also stops;
                                 // the value returned is position.
@@ -2079,16 +2079,16 @@ namespace InputModel
 
                     break;
                 case 1:
-                    // Group-1 positions continue after every reach×channel pair, so the two groups
+                    // Group-1 positions continue after every section×material pair, so the two groups
                     // never overlap.
-                    position = reachCount * channelCount;
+                    position = sectionCount * materialCount;
                     found = 0;
-                    for (i = 0; i < subbasinCount; i++)
+                    for (i = 0; i < thicknessCount; i++)
                     {
-                        for (j = 0; j < channelCount; j++)
+                        for (j = 0; j < materialCount; j++)
                         {
                             position++;
-                            if (model.rh.ph[i] == rowId && model.rf.nc[j] == channelId)
+                            if (model.Thicknesses.Id[i] == rowId && model.Materials.Id[j] == materialId)
                             {
                                 found = -1;
                                 break;
@@ -2105,16 +2105,16 @@ namespace InputModel
         }
 
         /// <summary>
-        /// Sets a line member's joint kind. A matching label prefix rule wins. Otherwise the kind
+        /// Sets a line member's kind. A matching label prefix rule wins. Otherwise the kind
         /// comes from the angle AngleToVertical returns: 0 to 20 gives the first kind, 70 to 90 the
         /// second, and 20 to 70 the third. The ranges are tested in that order, so exactly 20 falls
         /// in the first range and exactly 70 in the second. An angle outside 0 to 90 matches none
         /// and leaves the kind empty. Members of other types always get an empty kind.
         /// </summary>
-        private static void ClassifyJoint(ref ModelData model, int element, string kind, string label)
+        private static void ClassifyLineMember(ref ModelData model, int element, string kind, string label)
         {
             int range;
-            string joint;
+            string memberKind;
             double angle;
             double[] limits = new double[6];
             limits[0] = 0d;
@@ -2124,15 +2124,15 @@ namespace InputModel
             limits[4] = 20d;
             limits[5] = 70d;
 
-            joint = "";
+            memberKind = "";
             if (kind == (string)StringTable.DecodeTextAt18096Length10()
                 || kind == (string)StringTable.DecodeTextAt2370Length8()
                 || kind == (string)StringTable.DecodeTextAt2224Length12()
                 || kind == (string)StringTable.DecodeTextAt2090Length12())
             {
                 range = -1;
-                joint = FindPrefixValue(label);
-                if (joint == "")
+                memberKind = FindPrefixValue(label);
+                if (memberKind == "")
                 {
                     angle = AngleToVertical(ref model, element, kind);
                     if (limits[0] <= angle && angle <= limits[1])
@@ -2151,21 +2151,21 @@ namespace InputModel
                     switch (range)
                     {
                         case 0:
-                            joint = (string)StringTable.aay();
+                            memberKind = (string)StringTable.aay();
                             break;
                         case 1:
-                            joint = (string)StringTable.aaz();
+                            memberKind = (string)StringTable.aaz();
                             break;
                         case 2:
-                            joint = (string)StringTable.abc();
+                            memberKind = (string)StringTable.abc();
                             break;
                     }
                 }
             }
 
-            // Written even when empty, so a previous classification is cleared. AssignJointTypes
+            // Written even when empty, so a previous classification is cleared. AssignPairIndices
             // skips only null, not empty.
-            model.re.mt[element] = joint;
+            model.Elements.Kind[element] = memberKind;
         }
 
         /// <summary>
@@ -2179,9 +2179,9 @@ namespace InputModel
             double angle = 0d;
             double opposite = 0d;
 
-            int startNode = model.re.mh[element];
-            int endNode = model.re.mi[element];
-            int thirdNode = model.re.mj[element];
+            int startNode = model.Elements.Node1[element];
+            int endNode = model.Elements.Node2[element];
+            int thirdNode = model.Elements.Node3[element];
 
             Vector3 start, end, third;
             Vector3 direction = new Vector3();
@@ -2251,7 +2251,7 @@ namespace InputModel
 
         /// <summary>
         /// Looks up a node's coordinates by id with a coarse binary search, then a linear scan. The
-        /// node ids in lw must be in ascending order, because the search narrows by comparing
+        /// node ids in Id must be in ascending order, because the search narrows by comparing
         /// against them. The bounds move to middle rather than middle ± 1, so the loop never skips
         /// the target. It stops once the window is six slots or fewer wide and scans that window.
         /// An id that is not present returns (0, 0, 0), not an error, so callers cannot tell a
@@ -2260,7 +2260,7 @@ namespace InputModel
         private static Vector3 FindNode(int nodeId, ref ModelData model)
         {
             int low = 0;
-            int high = model.rd.lv - 1;
+            int high = model.Nodes.Count - 1;
             int middle;
             Vector3 position = new Vector3();
             position.jh = 0d;
@@ -2272,18 +2272,18 @@ namespace InputModel
             do
             {
                 middle = (low + high) / 2;
-                if (model.rd.lw[middle] == nodeId)
+                if (model.Nodes.Id[middle] == nodeId)
                 {
-                    position.jh = model.rd.lx[middle];
-                    position.ji = model.rd.ly[middle];
-                    position.jj = model.rd.lz[middle];
+                    position.jh = model.Nodes.X[middle];
+                    position.ji = model.Nodes.Y[middle];
+                    position.jj = model.Nodes.Z[middle];
                     return position;
                 }
-                else if (model.rd.lw[middle] < nodeId)
+                else if (model.Nodes.Id[middle] < nodeId)
                 {
                     low = middle;
                 }
-                else if (model.rd.lw[middle] > nodeId)
+                else if (model.Nodes.Id[middle] > nodeId)
                 {
                     high = middle;
                 }
@@ -2292,11 +2292,11 @@ namespace InputModel
 
             for (middle = low; middle <= high; middle++)
             {
-                if (model.rd.lw[middle] == nodeId)
+                if (model.Nodes.Id[middle] == nodeId)
                 {
-                    position.jh = model.rd.lx[middle];
-                    position.ji = model.rd.ly[middle];
-                    position.jj = model.rd.lz[middle];
+                    position.jh = model.Nodes.X[middle];
+                    position.ji = model.Nodes.Y[middle];
+                    position.jj = model.Nodes.Z[middle];
                     break;
                 }
             }
@@ -2329,7 +2329,7 @@ namespace InputModel
         }
 
         /// <summary>
-        /// A label prefix and the joint kind it forces. PrefixLength must equal the length of
+        /// A label prefix and the member kind it forces. PrefixLength must equal the length of
         /// Prefix for the match in FindPrefixValue to work.
         /// </summary>
         private struct PrefixRule

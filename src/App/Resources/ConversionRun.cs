@@ -71,7 +71,7 @@ namespace App.Resources {
       RecentEntries.Clear();
 
       // MIDASファイル読み込み
-      if (InputModel.ModelLoader.sn(a, ref c)
+      if (InputModel.ModelLoader.Load(a, ref c)
         // TSS情報ファイルの読み込み
         && aq.kh(ref InputModel.ModelLoader.Model, ref o.x.dt)
         // SMCファイルの出力
