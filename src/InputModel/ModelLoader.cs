@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using App;
 using App.Resources;
 
 namespace InputModel
@@ -81,9 +82,9 @@ namespace InputModel
                     else
                     {
                         // A wall runs along X or Y as its first edge, node 1 to node 2, does.
-                        q.Vector3 start = FindNode(model.Elements.Node1[i], ref model);
-                        q.Vector3 end = FindNode(model.Elements.Node2[i], ref model);
-                        model.Elements.Kind[i] = Math.Abs(end.jh - start.jh) > Math.Abs(end.ji - start.ji) ? (string)StringTable.aav() : (string)StringTable.aaw();
+                        Vector3 start = FindNode(model.Elements.Node1[i], ref model);
+                        Vector3 end = FindNode(model.Elements.Node2[i], ref model);
+                        model.Elements.Kind[i] = Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y) ? (string)StringTable.aav() : (string)StringTable.aaw();
                     }
                 }
             }

@@ -2,7 +2,8 @@ using System;
 using System.IO;
 using System.Text;
 using App.Resources;
-using q;
+using Microsoft.VisualBasic;
+using App;
 
 namespace InputModel
 {
@@ -52,19 +53,19 @@ namespace InputModel
                 line = reader.ReadLine();
                 if (line != null) line = line.Trim();
                 position = line.IndexOf((string)StringTable.DecodeTextAt7396Length2());
-                if (position >= 0) line = InputDialogs.jk(line, position);
+                if (position >= 0) line = Strings.Left(line, position);
                 line = line.Trim();
                 // A line ending with the continuation mark is joined with the next physical line.
                 // The mark itself is dropped and the next line is also stripped of its comment.
                 // Only one following line is joined per iteration. If the file ends right after a
                 // continuation mark, the mark is only dropped.
-                if (InputDialogs.jm(line, 1) == (string)StringTable.acq())
+                if (Strings.Right(line, 1) == (string)StringTable.acq())
                 {
                     next = reader.ReadLine() ?? "";
                     position = next.IndexOf((string)StringTable.DecodeTextAt7396Length2());
-                    if (position >= 0) next = InputDialogs.jk(next, position);
+                    if (position >= 0) next = Strings.Left(next, position);
                     next = next.Trim();
-                    line = InputDialogs.jk(line, line.Length - 1) + next;
+                    line = Strings.Left(line, line.Length - 1) + next;
                 }
 
                 if (line != "")
@@ -102,7 +103,7 @@ namespace InputModel
                 if (index > count) break;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 // Blank lines and lines beginning with the comment marker are ignored. The header
                 // check needs at least a first character.
                 if (head == null || head == (string)StringTable.DecodeTextAt7396Length2() || head == "")
@@ -117,7 +118,7 @@ namespace InputModel
 
                 // The section name is taken from the second character onward, uppercased and
                 // trimmed, so header case and padding do not matter.
-                section = InputDialogs.jl(line, 2).ToUpper().Trim();
+                section = Strings.Mid(line, 2).ToUpper().Trim();
                 if (section == (string)StringTable.DecodeTextAt23344Length14())
                 {
                     ReadVersion(ref index, ref lines);
@@ -232,7 +233,7 @@ namespace InputModel
                 index = index + 1;
                 string line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                string head = InputDialogs.jk(line, 1);
+                string head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -318,7 +319,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -339,7 +340,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -383,7 +384,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -404,7 +405,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -445,9 +446,9 @@ namespace InputModel
                     // The end nodes are swapped so Node1 is always the lower end by z. Storey
                     // assignment relies on this for line members. Equal heights keep the file
                     // order.
-                    if (start.jj > end.jj)
+                    if (start.Z > end.Z)
                     {
-                        InputDialogs.jk<int>(ref Model.Elements.Node1[row], ref Model.Elements.Node2[row]);
+                        InputDialogs.Swap<int>(ref Model.Elements.Node1[row], ref Model.Elements.Node2[row]);
                     }
 
                     row++;
@@ -511,7 +512,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -533,7 +534,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -691,7 +692,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -746,7 +747,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -957,7 +958,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -988,7 +989,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -1091,7 +1092,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -1112,7 +1113,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -1156,21 +1157,21 @@ namespace InputModel
                 {
                     if (Model.Storeys.Level[first] > Model.Storeys.Level[second])
                     {
-                        InputDialogs.jk<string>(ref Model.Storeys.Name[first], ref Model.Storeys.Name[second]);
-                        InputDialogs.jk<double>(ref Model.Storeys.Level[first], ref Model.Storeys.Level[second]);
-                        InputDialogs.jk<string>(ref Model.Storeys.qk[first], ref Model.Storeys.qk[second]);
-                        InputDialogs.jk<double>(ref Model.Storeys.ql[first], ref Model.Storeys.ql[second]);
-                        InputDialogs.jk<double>(ref Model.Storeys.qm[first], ref Model.Storeys.qm[second]);
-                        InputDialogs.jk<double>(ref Model.Storeys.qn[first], ref Model.Storeys.qn[second]);
-                        InputDialogs.jk<double>(ref Model.Storeys.qo[first], ref Model.Storeys.qo[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qp[first], ref Model.Storeys.qp[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qq[first], ref Model.Storeys.qq[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qr[first], ref Model.Storeys.qr[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qs[first], ref Model.Storeys.qs[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qt[first], ref Model.Storeys.qt[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qu[first], ref Model.Storeys.qu[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qv[first], ref Model.Storeys.qv[second]);
-                        InputDialogs.jk<byte>(ref Model.Storeys.qw[first], ref Model.Storeys.qw[second]);
+                        InputDialogs.Swap<string>(ref Model.Storeys.Name[first], ref Model.Storeys.Name[second]);
+                        InputDialogs.Swap<double>(ref Model.Storeys.Level[first], ref Model.Storeys.Level[second]);
+                        InputDialogs.Swap<string>(ref Model.Storeys.qk[first], ref Model.Storeys.qk[second]);
+                        InputDialogs.Swap<double>(ref Model.Storeys.ql[first], ref Model.Storeys.ql[second]);
+                        InputDialogs.Swap<double>(ref Model.Storeys.qm[first], ref Model.Storeys.qm[second]);
+                        InputDialogs.Swap<double>(ref Model.Storeys.qn[first], ref Model.Storeys.qn[second]);
+                        InputDialogs.Swap<double>(ref Model.Storeys.qo[first], ref Model.Storeys.qo[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qp[first], ref Model.Storeys.qp[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qq[first], ref Model.Storeys.qq[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qr[first], ref Model.Storeys.qr[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qs[first], ref Model.Storeys.qs[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qt[first], ref Model.Storeys.qt[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qu[first], ref Model.Storeys.qu[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qv[first], ref Model.Storeys.qv[second]);
+                        InputDialogs.Swap<byte>(ref Model.Storeys.qw[first], ref Model.Storeys.qw[second]);
                     }
                 }
             }
@@ -1196,7 +1197,7 @@ namespace InputModel
                     index = index + 1;
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
-                    head = InputDialogs.jk(line, 1);
+                    head = Strings.Left(line, 1);
                     if (head == "" || head == (string)StringTable.aai())
                     {
                         index = index - 1;
@@ -1227,7 +1228,7 @@ namespace InputModel
                 index = index + 1;
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
-                head = InputDialogs.jk(line, 1);
+                head = Strings.Left(line, 1);
                 if (head == "" || head == (string)StringTable.aai())
                 {
                     index = index - 1;
@@ -1368,7 +1369,7 @@ namespace InputModel
                 // sloped member takes the storey of its lower end.
                 nodeId = model.Elements.Node1[i];
                 position = FindNode(nodeId, ref model);
-                position.jj = position.jj * unit;
+                position.Z = position.Z * unit;
                 // -1 stays only if the scaled height lies outside every band, which can happen
                 // only beyond ±1e6. With zero storeys every member stays at -1.
                 level = -1;
@@ -1378,7 +1379,7 @@ namespace InputModel
                     level++;
                     // The lower bound is inclusive and the upper bound exclusive, so a point
                     // exactly on a midpoint belongs to the storey above.
-                    if (lower[j] <= position.jj && position.jj < upper[j])
+                    if (lower[j] <= position.Z && position.Z < upper[j])
                     {
                         model.Elements.Storey[i] = level;
                         break;
@@ -1976,8 +1977,8 @@ namespace InputModel
 
             if (position >= 0)
             {
-                sizeKind = InputDialogs.jk(work, position).Trim();
-                work = InputDialogs.jl(work, position + 2).ToUpper().Trim();
+                sizeKind = Strings.Left(work, position).Trim();
+                work = Strings.Mid(work, position + 2).ToUpper().Trim();
                 // The second marker is replaced before splitting, so it cannot end up inside a
                 // number.
                 work = work.Replace((string)StringTable.aag(), (string)StringTable.aar());
@@ -2198,19 +2199,19 @@ namespace InputModel
             {
                 start = FindNode(startNode, ref model);
                 end = FindNode(endNode, ref model);
-                direction.jh = end.jh - start.jh;
-                direction.ji = end.ji - start.ji;
-                direction.jj = end.jj - start.jj;
+                direction.X = end.X - start.X;
+                direction.Y = end.Y - start.Y;
+                direction.Z = end.Z - start.Z;
 
-                axis.jh = 0d;
-                axis.ji = 0d;
-                axis.jj = 1d;
-                angle = Math.Abs(InputDialogs.jk(direction, axis));
+                axis.X = 0d;
+                axis.Y = 0d;
+                axis.Z = 1d;
+                angle = Math.Abs(InputDialogs.Angle(direction, axis));
 
-                axis.jh = 0d;
-                axis.ji = 0d;
-                axis.jj = -1d;
-                opposite = Math.Abs(InputDialogs.jk(direction, axis));
+                axis.X = 0d;
+                axis.Y = 0d;
+                axis.Z = -1d;
+                opposite = Math.Abs(InputDialogs.Angle(direction, axis));
 
                 if (opposite < angle)
                 {
@@ -2225,20 +2226,20 @@ namespace InputModel
                 start = FindNode(startNode, ref model);
                 end = FindNode(endNode, ref model);
                 third = FindNode(thirdNode, ref model);
-                InputDialogs.jk(start, end, third, ref normalX, ref normalY, ref normalZ, ref planeOffset);
-                direction.jh = normalX;
-                direction.ji = normalY;
-                direction.jj = normalZ;
+                InputDialogs.Plane(start, end, third, ref normalX, ref normalY, ref normalZ, ref planeOffset);
+                direction.X = normalX;
+                direction.Y = normalY;
+                direction.Z = normalZ;
 
-                axis.jh = 0d;
-                axis.ji = 0d;
-                axis.jj = 1d;
-                angle = Math.Abs(InputDialogs.jk(direction, axis));
+                axis.X = 0d;
+                axis.Y = 0d;
+                axis.Z = 1d;
+                angle = Math.Abs(InputDialogs.Angle(direction, axis));
 
-                axis.jh = 0d;
-                axis.ji = 0d;
-                axis.jj = -1d;
-                opposite = Math.Abs(InputDialogs.jk(direction, axis));
+                axis.X = 0d;
+                axis.Y = 0d;
+                axis.Z = -1d;
+                opposite = Math.Abs(InputDialogs.Angle(direction, axis));
 
                 if (opposite < angle)
                 {
@@ -2263,9 +2264,9 @@ namespace InputModel
             int high = model.Nodes.Count - 1;
             int middle;
             Vector3 position = new Vector3();
-            position.jh = 0d;
-            position.ji = 0d;
-            position.jj = 0d;
+            position.X = 0d;
+            position.Y = 0d;
+            position.Z = 0d;
             // The loop runs until the window is no wider than five. For 100 nodes the window
             // narrows 0–99, then 49–99, then 74–99, then 86–99, then 92–99, then 95–99, which the
             // scan below checks slot by slot.
@@ -2274,9 +2275,9 @@ namespace InputModel
                 middle = (low + high) / 2;
                 if (model.Nodes.Id[middle] == nodeId)
                 {
-                    position.jh = model.Nodes.X[middle];
-                    position.ji = model.Nodes.Y[middle];
-                    position.jj = model.Nodes.Z[middle];
+                    position.X = model.Nodes.X[middle];
+                    position.Y = model.Nodes.Y[middle];
+                    position.Z = model.Nodes.Z[middle];
                     return position;
                 }
                 else if (model.Nodes.Id[middle] < nodeId)
@@ -2294,9 +2295,9 @@ namespace InputModel
             {
                 if (model.Nodes.Id[middle] == nodeId)
                 {
-                    position.jh = model.Nodes.X[middle];
-                    position.ji = model.Nodes.Y[middle];
-                    position.jj = model.Nodes.Z[middle];
+                    position.X = model.Nodes.X[middle];
+                    position.Y = model.Nodes.Y[middle];
+                    position.Z = model.Nodes.Z[middle];
                     break;
                 }
             }

@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 
-using q;
-
 namespace App.Resources
 {
     public partial class MainForm : Form
