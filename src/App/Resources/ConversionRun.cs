@@ -73,9 +73,9 @@ namespace App.Resources {
       // MIDASファイル読み込み
       if (InputModel.ModelLoader.Load(a, ref c)
         // TSS情報ファイルの読み込み
-        && aq.kh(ref InputModel.ModelLoader.Model, ref o.x.dt)
+        && SmcBuilder.Build(ref InputModel.ModelLoader.Model, ref SmcFile.Lines)
         // SMCファイルの出力
-        && o.x.dv(b, ref c)) {
+        && SmcFile.Write(b, ref c)) {
         // 変換に成功したら前回設定情報を保存
         UserSettings.LastInputFile = a;
         // Paths are remembered in memory only after all three steps succeed; they reach the
