@@ -25,7 +25,7 @@ namespace Midas2Tss.Tests
         {
             bool result = false;
             string text = null;
-            Ui.Run(() => result = ConversionRun.ValidateFiles(input, output, out text));
+            Ui.Run(() => result = ConversionRun.Run(input, output, out text));
             message = text;
             return result;
         }

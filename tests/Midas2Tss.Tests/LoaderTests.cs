@@ -66,8 +66,8 @@ namespace Midas2Tss.Tests
             Assert.Null(model.Elements.Group[Element(108)]);
             var entry = Assert.Single(ConversionRun.RecentEntries);
             Assert.Equal(ConversionRun.EntryKind.Warning, entry.Kind);
-            Assert.Contains("108", entry.FilePath);
-            Assert.Contains("99", entry.FilePath);
+            Assert.Contains("108", entry.Message);
+            Assert.Contains("99", entry.Message);
         }
 
         [Fact]

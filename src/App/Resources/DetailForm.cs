@@ -18,7 +18,7 @@ namespace App.Resources
             foreach (ConversionRun.RecentEntry entry in ConversionRun.RecentEntries)
             {
                 string kind = entry.Kind == ConversionRun.EntryKind.Warning ? "警告" : entry.Kind == ConversionRun.EntryKind.Error ? "エラー" : "情報";
-                list.Items.Add(new ListViewItem(new[] { kind, entry.FilePath }));
+                list.Items.Add(new ListViewItem(new[] { kind, entry.Message }));
             }
 
             var close = new Button { Text = "閉じる", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };

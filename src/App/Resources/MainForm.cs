@@ -183,12 +183,12 @@ namespace App.Resources
 
             string myLog = "";
 
-            // Grid edits must be copied into UserSettings before ValidateFiles runs, which reads
+            // Grid edits must be copied into UserSettings before ConversionRun.Run runs, which reads
             // them from there.
             mTextToArray();
 
             // 実際処理
-            myret = ConversionRun.ValidateFiles(t_Midas.Text, t_tss.Text, out mymsg);
+            myret = ConversionRun.Run(t_Midas.Text, t_tss.Text, out mymsg);
 
             // Whenever RecentEntries is non-empty, the notice is appended to the message and the
             // detail window opens after it, whether the run succeeded or failed.
