@@ -50,7 +50,7 @@ namespace InputModel
         /// </summary>
         private static void ClassifyMembers(ref ModelData model)
         {
-            string[] kinds = { (string)StringTable.aay(), (string)StringTable.aaz(), (string)StringTable.aba(), (string)StringTable.abb(), (string)StringTable.abc() };
+            string[] kinds = { (string)StringTable.VerticalMemberKind(), (string)StringTable.HorizontalMemberKind(), (string)StringTable.aba(), (string)StringTable.abb(), (string)StringTable.InclinedMemberKind() };
             prefixRules = new PrefixRule[kinds.Length];
             for (int i = 0; i < kinds.Length; i++)
             {
@@ -73,18 +73,18 @@ namespace InputModel
                     double angle = AngleToVertical(ref model, i, kind);
                     if (angle <= 20d)
                     {
-                        model.Elements.Kind[i] = (string)StringTable.aau();
+                        model.Elements.Kind[i] = (string)StringTable.FloorKind();
                     }
                     else if (angle < 70d)
                     {
-                        model.Elements.Kind[i] = (string)StringTable.aax();
+                        model.Elements.Kind[i] = (string)StringTable.SlopedPlateKind();
                     }
                     else
                     {
                         // A wall runs along X or Y as its first edge, node 1 to node 2, does.
                         Vector3 start = FindNode(model.Elements.Node1[i], ref model);
                         Vector3 end = FindNode(model.Elements.Node2[i], ref model);
-                        model.Elements.Kind[i] = Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y) ? (string)StringTable.aav() : (string)StringTable.aaw();
+                        model.Elements.Kind[i] = Math.Abs(end.X - start.X) > Math.Abs(end.Y - start.Y) ? (string)StringTable.XWallKind() : (string)StringTable.YWallKind();
                     }
                 }
             }

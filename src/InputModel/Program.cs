@@ -59,7 +59,7 @@ namespace InputModel
                 // The mark itself is dropped and the next line is also stripped of its comment.
                 // Only one following line is joined per iteration. If the file ends right after a
                 // continuation mark, the mark is only dropped.
-                if (Strings.Right(line, 1) == (string)StringTable.acq())
+                if (Strings.Right(line, 1) == (string)StringTable.ContinuationMark())
                 {
                     next = reader.ReadLine() ?? "";
                     position = next.IndexOf((string)StringTable.DecodeTextAt7396Length2());
@@ -111,7 +111,7 @@ namespace InputModel
                     continue;
                 }
 
-                if (head != (string)StringTable.aai())
+                if (head != (string)StringTable.HeaderMark())
                 {
                     continue;
                 }
@@ -234,7 +234,7 @@ namespace InputModel
                 string line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 string head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -320,7 +320,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -341,7 +341,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -385,7 +385,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -406,7 +406,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -418,7 +418,7 @@ namespace InputModel
                 {
                     // Padding to 12 columns with a default text lets the narrower layouts parse
                     // without an index error on short lines.
-                    if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                    if (parts[column] == null) parts[column] = (string)StringTable.MissingField();
                 }
 
                 id = int.Parse(parts[0]);
@@ -513,7 +513,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -535,7 +535,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -545,7 +545,7 @@ namespace InputModel
                 Array.Resize(ref parts, 35);
                 for (column = 0; column < 35; column++)
                 {
-                    if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                    if (parts[column] == null) parts[column] = (string)StringTable.MissingField();
                 }
 
                 id = int.Parse(parts[0]);
@@ -693,7 +693,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -703,7 +703,7 @@ namespace InputModel
                     Array.Resize(ref parts, 35);
                     for (column = 0; column < 35; column++)
                     {
-                        if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                        if (parts[column] == null) parts[column] = (string)StringTable.MissingField();
                     }
 
                     id = int.Parse(parts[0]);
@@ -748,7 +748,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -758,7 +758,7 @@ namespace InputModel
                 Array.Resize(ref parts, 35);
                 for (column = 0; column < 35; column++)
                 {
-                    if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                    if (parts[column] == null) parts[column] = (string)StringTable.MissingField();
                 }
 
                 id = int.Parse(parts[0]);
@@ -959,7 +959,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -990,7 +990,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -1000,7 +1000,7 @@ namespace InputModel
                 Array.Resize(ref parts, 35);
                 for (column = 0; column < 35; column++)
                 {
-                    if (parts[column] == null) parts[column] = (string)StringTable.adg();
+                    if (parts[column] == null) parts[column] = (string)StringTable.MissingField();
                 }
 
                 id = int.Parse(parts[0]);
@@ -1093,7 +1093,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         break;
@@ -1114,7 +1114,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     break;
@@ -1124,7 +1124,7 @@ namespace InputModel
                 Array.Resize(ref parts, 35);
                 for (first = 0; first < 35; first++)
                 {
-                    if (parts[first] == null) parts[first] = (string)StringTable.adg();
+                    if (parts[first] == null) parts[first] = (string)StringTable.MissingField();
                 }
 
                 if (parts[0].Trim() != "")
@@ -1198,7 +1198,7 @@ namespace InputModel
                     line = lines[index - 1];
                     if (line != null) line = line.Trim();
                     head = Strings.Left(line, 1);
-                    if (head == "" || head == (string)StringTable.aai())
+                    if (head == "" || head == (string)StringTable.HeaderMark())
                     {
                         index = index - 1;
                         return;
@@ -1210,12 +1210,12 @@ namespace InputModel
                     pairCount = pair.Length;
                     if (pairCount >= 1)
                     {
-                        if (pair[0].Trim() == (string)StringTable.aar())
+                        if (pair[0].Trim() == (string)StringTable.XAxisName())
                         {
                             Model.Axes.XCount = fieldCount;
                         }
 
-                        if (pair[0].Trim() == (string)StringTable.aas())
+                        if (pair[0].Trim() == (string)StringTable.YAxisName())
                         {
                             Model.Axes.YCount = fieldCount;
                         }
@@ -1229,7 +1229,7 @@ namespace InputModel
                 line = lines[index - 1];
                 if (line != null) line = line.Trim();
                 head = Strings.Left(line, 1);
-                if (head == "" || head == (string)StringTable.aai())
+                if (head == "" || head == (string)StringTable.HeaderMark())
                 {
                     index = index - 1;
                     return;
@@ -1241,7 +1241,7 @@ namespace InputModel
                 pairCount = pair.Length;
                 if (pairCount >= 1)
                 {
-                    if (pair[0].Trim() == (string)StringTable.aar())
+                    if (pair[0].Trim() == (string)StringTable.XAxisName())
                     {
                         Model.Axes.XCount = fieldCount;
                         Array.Resize(ref Model.Axes.X, fieldCount);
@@ -1254,7 +1254,7 @@ namespace InputModel
                         }
                     }
 
-                    if (pair[0].Trim() == (string)StringTable.aas())
+                    if (pair[0].Trim() == (string)StringTable.YAxisName())
                     {
                         Model.Axes.YCount = fieldCount;
                         Array.Resize(ref Model.Axes.Y, fieldCount);
@@ -1308,15 +1308,15 @@ namespace InputModel
             AssignPairIndices(ref model);
             AssignNodeLevels(ref model);
             StartGroups(ref model);
-            GroupLineMembers((string)StringTable.aay(), ref model);
+            GroupLineMembers((string)StringTable.VerticalMemberKind(), ref model);
             GroupLineMembers((string)StringTable.abb(), ref model);
-            GroupLineMembers((string)StringTable.aaz(), ref model);
+            GroupLineMembers((string)StringTable.HorizontalMemberKind(), ref model);
             GroupLineMembers((string)StringTable.aba(), ref model);
-            GroupLineMembers((string)StringTable.abc(), ref model);
-            GroupPlateMembers((string)StringTable.aav(), ref model);
-            GroupPlateMembers((string)StringTable.aaw(), ref model);
-            GroupPlateMembers((string)StringTable.aax(), ref model);
-            GroupPlateMembers((string)StringTable.aau(), ref model);
+            GroupLineMembers((string)StringTable.InclinedMemberKind(), ref model);
+            GroupPlateMembers((string)StringTable.XWallKind(), ref model);
+            GroupPlateMembers((string)StringTable.YWallKind(), ref model);
+            GroupPlateMembers((string)StringTable.SlopedPlateKind(), ref model);
+            GroupPlateMembers((string)StringTable.FloorKind(), ref model);
 
             return result;
         }
@@ -1401,18 +1401,18 @@ namespace InputModel
                 int sectionType = model.Elements.Material[i];
                 string memberKind = model.Elements.Kind[i];
                 if (memberKind == null) continue;
-                if (memberKind == (string)StringTable.aay()
-                    || memberKind == (string)StringTable.aaz()
+                if (memberKind == (string)StringTable.VerticalMemberKind()
+                    || memberKind == (string)StringTable.HorizontalMemberKind()
                     || memberKind == (string)StringTable.aba()
                     || memberKind == (string)StringTable.abb()
-                    || memberKind == (string)StringTable.abc())
+                    || memberKind == (string)StringTable.InclinedMemberKind())
                 {
                     model.Elements.PairIndex[i] = FindPairIndex(0, memberType, sectionType);
                 }
-                else if (memberKind == (string)StringTable.aau()
-                    || memberKind == (string)StringTable.aav()
-                    || memberKind == (string)StringTable.aaw()
-                    || memberKind == (string)StringTable.aax())
+                else if (memberKind == (string)StringTable.FloorKind()
+                    || memberKind == (string)StringTable.XWallKind()
+                    || memberKind == (string)StringTable.YWallKind()
+                    || memberKind == (string)StringTable.SlopedPlateKind())
                 {
                     model.Elements.PairIndex[i] = FindPairIndex(1, memberType, sectionType);
                 }
@@ -1969,10 +1969,10 @@ namespace InputModel
             string[] parts, tail;
             string work = text.Trim();
 
-            position = work.IndexOf((string)StringTable.aaf());
+            position = work.IndexOf((string)StringTable.SizeMark());
             if (position < 0)
             {
-                position = work.IndexOf((string)StringTable.aag());
+                position = work.IndexOf((string)StringTable.SecondSizeMark());
             }
 
             if (position >= 0)
@@ -1981,7 +1981,7 @@ namespace InputModel
                 work = Strings.Mid(work, position + 2).ToUpper().Trim();
                 // The second marker is replaced before splitting, so it cannot end up inside a
                 // number.
-                work = work.Replace((string)StringTable.aag(), (string)StringTable.aar());
+                work = work.Replace((string)StringTable.SecondSizeMark(), (string)StringTable.XAxisName());
 
                 parts = work.Split('X');
                 int partCount = parts.Length;
@@ -2152,13 +2152,13 @@ namespace InputModel
                     switch (range)
                     {
                         case 0:
-                            memberKind = (string)StringTable.aay();
+                            memberKind = (string)StringTable.VerticalMemberKind();
                             break;
                         case 1:
-                            memberKind = (string)StringTable.aaz();
+                            memberKind = (string)StringTable.HorizontalMemberKind();
                             break;
                         case 2:
-                            memberKind = (string)StringTable.abc();
+                            memberKind = (string)StringTable.InclinedMemberKind();
                             break;
                     }
                 }

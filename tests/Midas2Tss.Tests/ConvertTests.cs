@@ -43,18 +43,18 @@ namespace Midas2Tss.Tests
             var lines = File.ReadAllLines(output, Encoding.GetEncoding("shift_jis")).ToList();
             Assert.Equal(new[] { "*PROJECT", "*STORY", "*GRID", "*NODE", "*SECTION", "*THICKNESS", "*MEMBER", "*LOAD" },
                 lines.Where(l => l.StartsWith("*")).Select(l => l.Split(' ')[0]));
-            string aay = T(StringTable.aay), aaz = T(StringTable.aaz), yg = T(StringTable.yg);
+            string vertical = T(StringTable.VerticalMemberKind), horizontal = T(StringTable.HorizontalMemberKind), yg = T(StringTable.yg);
             Assert.Equal(new[]
             {
                 "PROJ1, TITLE1", "S1, 0", "S2, 3500", "X, 0, 6000", "%, 0, 5000",
             }, new[] { 1, 3, 4, 6, 7 }.Select(i => lines[i]));
             Assert.Contains("3, 0, 0, 3500, S2", lines);
             // A section named from the DB and a numeric one.
-            Assert.Contains(aay + "1, " + aay + ", S1, " + T(StringTable.aat) + ", , 0, 0, " + yg + ", " + yg + ", 400, 200, 8, 13, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
-            Assert.Contains(aaz + "1, " + aaz + ", S2, " + T(StringTable.aao) + ", " + T(StringTable.zt) + ", 250, 500, , , 0, 0, 0, 0, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
-            Assert.Contains(T(StringTable.aav) + "1, " + T(StringTable.aav) + ", S1, 250, GRADEC, GRADED", lines);
-            Assert.Contains("101, " + aay + "1, S1, 1, 3", lines);
-            Assert.Contains("201, " + T(StringTable.aau) + "1, S2, 3, 4, 7, 6", lines);
+            Assert.Contains(vertical + "1, " + vertical + ", S1, " + T(StringTable.aat) + ", , 0, 0, " + yg + ", " + yg + ", 400, 200, 8, 13, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
+            Assert.Contains(horizontal + "1, " + horizontal + ", S2, " + T(StringTable.aao) + ", " + T(StringTable.zt) + ", 250, 500, , , 0, 0, 0, 0, , 0, 0, 0, 0, GRADEA, GRADEA", lines);
+            Assert.Contains(T(StringTable.XWallKind) + "1, " + T(StringTable.XWallKind) + ", S1, 250, GRADEC, GRADED", lines);
+            Assert.Contains("101, " + vertical + "1, S1, 1, 3", lines);
+            Assert.Contains("201, " + T(StringTable.FloorKind) + "1, S2, 3, 4, 7, 6", lines);
             Assert.DoesNotContain(lines, l => l.StartsWith("108,"));
             Assert.Equal(new[] { "L1, D1, 0, 1, 2, 3, 4, 5, 6, 7", "L3" }, lines.SkipWhile(l => !l.StartsWith("*LOAD")).Skip(1));
             Assert.Equal(input, ConversionRun.UserSettings.LastInputFile);
@@ -89,11 +89,11 @@ namespace Midas2Tss.Tests
             string input = Mgt.Write(folder, Mgt.Model());
             var cases = new[]
             {
-                (" ", Path.Combine(folder, "a.smc"), StringTable.cqu()),
-                (Path.Combine(folder, "none.mgt"), Path.Combine(folder, "a.smc"), StringTable.cqv()),
-                (input, " ", StringTable.cqw()),
-                (input, "a.smc", StringTable.cqx()),
-                (input, Path.Combine(folder, "none", "a.smc"), StringTable.cqy()),
+                (" ", Path.Combine(folder, "a.smc"), StringTable.NoInputFileMessage()),
+                (Path.Combine(folder, "none.mgt"), Path.Combine(folder, "a.smc"), StringTable.InputFileNotFoundMessage()),
+                (input, " ", StringTable.NoOutputFileMessage()),
+                (input, "a.smc", StringTable.NoOutputFolderMessage()),
+                (input, Path.Combine(folder, "none", "a.smc"), StringTable.OutputFolderNotFoundMessage()),
             };
             foreach (var (a, b, expected) in cases)
             {

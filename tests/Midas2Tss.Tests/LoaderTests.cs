@@ -30,15 +30,15 @@ namespace Midas2Tss.Tests
         {
             Load();
             var re = ModelLoader.Model.Elements;
-            Assert.Equal(T(StringTable.aay), re.Kind[Element(101)]); // vertical
-            Assert.Equal(T(StringTable.aaz), re.Kind[Element(104)]); // horizontal
-            Assert.Equal(T(StringTable.abc), re.Kind[Element(105)]); // diagonal
+            Assert.Equal(T(StringTable.VerticalMemberKind), re.Kind[Element(101)]); // vertical
+            Assert.Equal(T(StringTable.HorizontalMemberKind), re.Kind[Element(104)]); // horizontal
+            Assert.Equal(T(StringTable.InclinedMemberKind), re.Kind[Element(105)]); // diagonal
             Assert.Equal(T(StringTable.aba), re.Kind[Element(106)]); // section name starts with the kind
             Assert.Equal(T(StringTable.abb), re.Kind[Element(107)]);
-            Assert.Equal(T(StringTable.aau), re.Kind[Element(201)]); // floor
-            Assert.Equal(T(StringTable.aav), re.Kind[Element(202)]); // wall along X
-            Assert.Equal(T(StringTable.aaw), re.Kind[Element(203)]); // wall along Y
-            Assert.Equal(T(StringTable.aax), re.Kind[Element(204)]); // sloped
+            Assert.Equal(T(StringTable.FloorKind), re.Kind[Element(201)]); // floor
+            Assert.Equal(T(StringTable.XWallKind), re.Kind[Element(202)]); // wall along X
+            Assert.Equal(T(StringTable.YWallKind), re.Kind[Element(203)]); // wall along Y
+            Assert.Equal(T(StringTable.SlopedPlateKind), re.Kind[Element(204)]); // sloped
         }
 
         [Fact]
@@ -46,22 +46,22 @@ namespace Midas2Tss.Tests
         {
             Load();
             var model = ModelLoader.Model;
-            string aay = T(StringTable.aay);
-            Assert.Equal(new[] { aay + 1, aay + 2, T(StringTable.abb) + 1, T(StringTable.aaz) + 1, T(StringTable.aba) + 1, T(StringTable.abc) + 1 }, model.LineGroups.Name);
+            string vertical = T(StringTable.VerticalMemberKind);
+            Assert.Equal(new[] { vertical + 1, vertical + 2, T(StringTable.abb) + 1, T(StringTable.HorizontalMemberKind) + 1, T(StringTable.aba) + 1, T(StringTable.InclinedMemberKind) + 1 }, model.LineGroups.Name);
             Assert.Equal(new[] { 1, 2, 1, 1, 1, 1 }, model.LineGroups.Order);
             Assert.Equal(new short[] { 0, 1 }, model.LineGroups.Storey.Take(2));
-            Assert.Equal(aay, model.LineGroups.Label[0]);
+            Assert.Equal(vertical, model.LineGroups.Label[0]);
             Assert.Equal("GRADEA", model.LineGroups.StartKey[0]);
             Assert.Equal("GRADEA", model.LineGroups.EndKey[0]);
-            Assert.Equal(new[] { aay + 1, aay + 1, aay + 2 }, new[] { 101, 102, 103 }.Select(id => model.Elements.Group[Element(id)]));
+            Assert.Equal(new[] { vertical + 1, vertical + 1, vertical + 2 }, new[] { 101, 102, 103 }.Select(id => model.Elements.Group[Element(id)]));
 
-            string aau = T(StringTable.aau);
-            Assert.Equal(new[] { T(StringTable.aav) + 1, T(StringTable.aaw) + 1, T(StringTable.aax) + 1, aau + 1 }, model.PlateGroups.Name);
-            Assert.Equal(aau, model.PlateGroups.Label[3]);
+            string floor = T(StringTable.FloorKind);
+            Assert.Equal(new[] { T(StringTable.XWallKind) + 1, T(StringTable.YWallKind) + 1, T(StringTable.SlopedPlateKind) + 1, floor + 1 }, model.PlateGroups.Name);
+            Assert.Equal(floor, model.PlateGroups.Label[3]);
             Assert.Equal(1, model.PlateGroups.Storey[3]);
             Assert.Equal("GRADEC", model.PlateGroups.StartKey[3]);
             Assert.Equal("GRADED", model.PlateGroups.EndKey[3]);
-            Assert.Equal(aau + 1, model.Elements.Group[Element(201)]);
+            Assert.Equal(floor + 1, model.Elements.Group[Element(201)]);
 
             Assert.Null(model.Elements.Group[Element(108)]);
             var entry = Assert.Single(ConversionRun.RecentEntries);
@@ -91,7 +91,7 @@ namespace Midas2Tss.Tests
             // A section row of the kind whose sub-kind sits in column 16, written without it.
             lines.Insert(lines.IndexOf(Mgt.Header(StringTable.DecodeTextAt5574Length18)), "5, " + T(StringTable.DecodeTextAt416Length14) + ", P1, f");
             // The file ends on a continuation mark.
-            lines[lines.Count - 1] += T(StringTable.acq);
+            lines[lines.Count - 1] += T(StringTable.ContinuationMark);
             string message = "";
             Assert.True(ModelLoader.Load(Mgt.Write(Mgt.NewFolder(), lines), ref message), message);
             Assert.Equal(new[] { 101, 204 }, new[] { ModelLoader.Model.Elements.Id[0], ModelLoader.Model.Elements.Id[ModelLoader.Model.Elements.Count - 1] });

@@ -33,14 +33,14 @@ namespace Midas2Tss.Tests
             var marks = new List<KeyValuePair<int, string>>();
             void Set(Func<object> accessor, string text) => marks.Add(new KeyValuePair<int, string>(((string)accessor())[0] * 2, text));
             // Marks that the readers find inside a line are characters that no token holds.
-            Set(StringTable.aai, "*");                          // section header mark
+            Set(StringTable.HeaderMark, "*");                   // section header mark
             Set(StringTable.DecodeTextAt7396Length2, ";");      // comment mark
-            Set(StringTable.acq, "&");                          // continuation mark
-            Set(StringTable.aaf, "#");                          // size text markers
-            Set(StringTable.aag, "@");
-            Set(StringTable.aar, "X");                          // ParseSize splits numbers on 'X'
-            Set(StringTable.aas, "%");
-            Set(StringTable.adg, "0");                          // padding that int.Parse reads
+            Set(StringTable.ContinuationMark, "&");             // continuation mark
+            Set(StringTable.SizeMark, "#");                     // size text markers
+            Set(StringTable.SecondSizeMark, "@");
+            Set(StringTable.XAxisName, "X");                    // ParseSize splits numbers on 'X'
+            Set(StringTable.YAxisName, "%");
+            Set(StringTable.MissingField, "0");                 // padding that int.Parse reads
             Set(StringTable.DecodeTextAt23560Length18, "shift_jis"); // the file reader's encoding
             // The file dialogs take only filters of name|pattern pairs.
             Set(StringTable.InputFileFilter, "MGTs|*.mgt|A|*.*");
@@ -135,7 +135,7 @@ namespace Midas2Tss.Tests
     /// <summary>Composes MGT input from what the accessors return.</summary>
     internal static class Mgt
     {
-        internal static string Header(Func<object> section) => T(StringTable.aai) + T(section);
+        internal static string Header(Func<object> section) => T(StringTable.HeaderMark) + T(section);
 
         /// <summary>
         /// A model in metres (unit factor 1000): two storeys, two grid axes, nine nodes, two

@@ -25,7 +25,7 @@ namespace Midas2Tss.Tests
             Settings.Save();
         }
 
-        private static string[] Defaults => new[] { T(StringTable.cqp), T(StringTable.cqq), T(StringTable.cqr), T(StringTable.cqs), T(StringTable.cqt) };
+        private static string[] Defaults => new[] { T(StringTable.DefaultOption1), T(StringTable.DefaultOption2), T(StringTable.DefaultOption3), T(StringTable.DefaultOption4), T(StringTable.DefaultOption5) };
 
         private static C Find<C>(Form form, string name) where C : Control => (C)form.Controls.Find(name, true).Single();
 

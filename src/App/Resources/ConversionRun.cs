@@ -28,27 +28,27 @@ namespace App.Resources {
       try {
         // 入力チェック
         if (inputFile.Trim() == "") { // !必須項目チェック
-          message = (string)StringTable.cqu();
+          message = (string)StringTable.NoInputFileMessage();
           return converted;
         }
         if (!SIO.File.Exists(inputFile)) {
-          message = (string)StringTable.cqv();
+          message = (string)StringTable.InputFileNotFoundMessage();
           return converted;
         }
         if (outputFile.Trim() == "") { // !必須項目チェック
-          message = (string)StringTable.cqw();
+          message = (string)StringTable.NoOutputFileMessage();
           return converted;
         }
         // Path.GetDirectoryName returns "" for a bare file name such as "out.smc", so a name
         // without a folder is rejected here.
         if (SIO.Path.GetDirectoryName(outputFile) == "") { // !フォルダ指定チェック
-          message = (string)StringTable.cqx();
+          message = (string)StringTable.NoOutputFolderMessage();
           return converted;
         }
         // A null from GetDirectoryName (for example a root path) makes Directory.Exists return
         // false, so that case also stops here.
         if (!SIO.Directory.Exists(SIO.Path.GetDirectoryName(outputFile))) {  // !親フォルダ存在チェック
-          message = (string)StringTable.cqy();
+          message = (string)StringTable.OutputFolderNotFoundMessage();
           return converted;
         }
         // Any existing output file is deleted during validation, so a later load or write failure
@@ -136,11 +136,11 @@ namespace App.Resources {
         // Always exactly five option entries by default; values loaded from the registry may have
         // another length.
         LastOptions = new string[] { 
-          (string)StringTable.cqp(),
-          (string)StringTable.cqq(),
-          (string)StringTable.cqr(),
-          (string)StringTable.cqs(),
-          (string)StringTable.cqt() };
+          (string)StringTable.DefaultOption1(),
+          (string)StringTable.DefaultOption2(),
+          (string)StringTable.DefaultOption3(),
+          (string)StringTable.DefaultOption4(),
+          (string)StringTable.DefaultOption5() };
       }
 
       /// <summary>ファイル出力方法を設定ファイルへ保存（1行1件）</summary>
@@ -172,33 +172,33 @@ namespace App.Resources {
         // Defaults are applied first so that any value missing from the registry, or a missing
         // key, keeps its default.
         ResetSettings();
-        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey((string)StringTable.cqj(), false);
+        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey((string)StringTable.SettingsKey(), false);
         // OpenSubKey returns null when the key does not exist yet, as before the first Save.
         if (key == null) {
           return;
         }
         // レジストリから読み込み
-        LastInputFile = (string)key.GetValue((string)StringTable.cqk(), LastInputFile);
+        LastInputFile = (string)key.GetValue((string)StringTable.LastInputFileValue(), LastInputFile);
         // The cast assumes the stored value is a DWORD; a value of another type written under this
         // name throws InvalidCastException.
-        LastInputIndex = (int)key.GetValue((string)StringTable.cql(), LastInputIndex);
-        LastOutputFile = (string)key.GetValue((string)StringTable.cqm(), LastOutputFile);
-        LastOutputIndex = (int)key.GetValue((string)StringTable.cqn(), LastOutputIndex);
+        LastInputIndex = (int)key.GetValue((string)StringTable.LastInputIndexValue(), LastInputIndex);
+        LastOutputFile = (string)key.GetValue((string)StringTable.LastOutputFileValue(), LastOutputFile);
+        LastOutputIndex = (int)key.GetValue((string)StringTable.LastOutputIndexValue(), LastOutputIndex);
         // SetValue stores a string array as REG_MULTI_SZ, so it reads back as string[] and the
         // cast holds for values written by Save.
-        LastOptions = (string[])key.GetValue((string)StringTable.cqo(), LastOptions);
+        LastOptions = (string[])key.GetValue((string)StringTable.LastOptionsValue(), LastOptions);
         key.Close();
       }
 
       /// <summary>編集後の設定情報をレジストリへ書き出し</summary>
       internal static void Save() {
         // レジストリへ書き込み
-        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey((string)StringTable.cqj());
-        key.SetValue((string)StringTable.cqk(), LastInputFile);
-        key.SetValue((string)StringTable.cql(), LastInputIndex);
-        key.SetValue((string)StringTable.cqm(), LastOutputFile);
-        key.SetValue((string)StringTable.cqn(), LastOutputIndex);
-        key.SetValue((string)StringTable.cqo(), LastOptions);
+        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey((string)StringTable.SettingsKey());
+        key.SetValue((string)StringTable.LastInputFileValue(), LastInputFile);
+        key.SetValue((string)StringTable.LastInputIndexValue(), LastInputIndex);
+        key.SetValue((string)StringTable.LastOutputFileValue(), LastOutputFile);
+        key.SetValue((string)StringTable.LastOutputIndexValue(), LastOutputIndex);
+        key.SetValue((string)StringTable.LastOptionsValue(), LastOptions);
         key.Close();
       }
     }

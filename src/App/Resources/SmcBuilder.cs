@@ -22,8 +22,8 @@ namespace App.Resources {
       }
 
       rows.Add("*GRID       ; AXIS, COORDINATES");
-      rows.Add(Row(new object[] { StringTable.aar() }.Concat((model.Axes.X ?? new double[0]).Select(x => (object)(x * unit))).ToArray()));
-      rows.Add(Row(new object[] { StringTable.aas() }.Concat((model.Axes.Y ?? new double[0]).Select(x => (object)(x * unit))).ToArray()));
+      rows.Add(Row(new object[] { StringTable.XAxisName() }.Concat((model.Axes.X ?? new double[0]).Select(x => (object)(x * unit))).ToArray()));
+      rows.Add(Row(new object[] { StringTable.YAxisName() }.Concat((model.Axes.Y ?? new double[0]).Select(x => (object)(x * unit))).ToArray()));
 
       rows.Add("*NODE       ; iNO, X, Y, Z, STORY");
       for (int i = 0; i < model.Nodes.Count; i++) {

@@ -14,73 +14,73 @@ namespace App.Resources
         /// The accessors below continue the table from byte 48344, where the furthest slice above
         /// ends, one after another: 2 bytes for a one-character text, 32 bytes for the others.
         /// </summary>
-        internal static object aaf() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48344, 2); }
+        internal static object SizeMark() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48344, 2); }
 
-        internal static object aag() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48346, 2); }
+        internal static object SecondSizeMark() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48346, 2); }
 
-        internal static object aai() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48348, 2); }
+        internal static object HeaderMark() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48348, 2); }
 
         internal static object aao() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48350, 32); }
 
-        internal static object aar() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48382, 2); }
+        internal static object XAxisName() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48382, 2); }
 
-        internal static object aas() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48384, 2); }
+        internal static object YAxisName() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48384, 2); }
 
         internal static object aat() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48386, 32); }
 
-        internal static object aau() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48418, 32); }
+        internal static object FloorKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48418, 32); }
 
-        internal static object aav() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48450, 32); }
+        internal static object XWallKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48450, 32); }
 
-        internal static object aaw() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48482, 32); }
+        internal static object YWallKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48482, 32); }
 
-        internal static object aax() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48514, 32); }
+        internal static object SlopedPlateKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48514, 32); }
 
-        internal static object aay() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48546, 32); }
+        internal static object VerticalMemberKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48546, 32); }
 
-        internal static object aaz() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48578, 32); }
+        internal static object HorizontalMemberKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48578, 32); }
 
         internal static object aba() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48610, 32); }
 
         internal static object abb() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48642, 32); }
 
-        internal static object abc() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48674, 32); }
+        internal static object InclinedMemberKind() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48674, 32); }
 
-        internal static object acq() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48706, 2); }
+        internal static object ContinuationMark() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48706, 2); }
 
-        internal static object adg() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48708, 2); }
+        internal static object MissingField() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48708, 2); }
 
-        internal static object cqj() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48710, 32); }
+        internal static object SettingsKey() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48710, 32); }
 
-        internal static object cqk() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48742, 32); }
+        internal static object LastInputFileValue() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48742, 32); }
 
-        internal static object cql() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48774, 32); }
+        internal static object LastInputIndexValue() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48774, 32); }
 
-        internal static object cqm() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48806, 32); }
+        internal static object LastOutputFileValue() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48806, 32); }
 
-        internal static object cqn() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48838, 32); }
+        internal static object LastOutputIndexValue() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48838, 32); }
 
-        internal static object cqo() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48870, 32); }
+        internal static object LastOptionsValue() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48870, 32); }
 
-        internal static object cqp() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48902, 32); }
+        internal static object DefaultOption1() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48902, 32); }
 
-        internal static object cqq() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48934, 32); }
+        internal static object DefaultOption2() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48934, 32); }
 
-        internal static object cqr() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48966, 32); }
+        internal static object DefaultOption3() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48966, 32); }
 
-        internal static object cqs() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48998, 32); }
+        internal static object DefaultOption4() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 48998, 32); }
 
-        internal static object cqt() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49030, 32); }
+        internal static object DefaultOption5() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49030, 32); }
 
-        internal static object cqu() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49062, 32); }
+        internal static object NoInputFileMessage() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49062, 32); }
 
-        internal static object cqv() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49094, 32); }
+        internal static object InputFileNotFoundMessage() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49094, 32); }
 
-        internal static object cqw() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49126, 32); }
+        internal static object NoOutputFileMessage() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49126, 32); }
 
-        internal static object cqx() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49158, 32); }
+        internal static object NoOutputFolderMessage() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49158, 32); }
 
-        internal static object cqy() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49190, 32); }
+        internal static object OutputFolderNotFoundMessage() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49190, 32); }
 
         internal static object yf() { return ((System.Text.Encoding)TextEncoding ).GetString((byte[])EncodedBytes, 49222, 32); }
 
