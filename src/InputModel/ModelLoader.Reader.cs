@@ -45,7 +45,6 @@ namespace InputModel
         {
             string line, next;
             int position;
-            int result = 0;
             int capacity = 0;
             using (var reader = new StreamReader(path, Encoding.GetEncoding((string)StringTable.DecodeTextAt23560Length18())))
             while (reader.Peek() >= 0)
@@ -83,7 +82,7 @@ namespace InputModel
                 }
             }
 
-            return result;
+            return 0;
         }
 
         /// <summary>
@@ -95,7 +94,6 @@ namespace InputModel
         private static int ParseSections(int pass, ref int count, ref string[] lines)
         {
             string line, head, section;
-            int result = 0;
             int index = 0;
             while (true)
             {
@@ -169,7 +167,7 @@ namespace InputModel
                 }
             }
 
-            return result;
+            return 0;
         }
 
         /// <summary>
@@ -448,7 +446,7 @@ namespace InputModel
                     // order.
                     if (start.Z > end.Z)
                     {
-                        InputDialogs.Swap<int>(ref Model.Elements.Node1[row], ref Model.Elements.Node2[row]);
+                        InputDialogs.Swap(ref Model.Elements.Node1[row], ref Model.Elements.Node2[row]);
                     }
 
                     row++;
@@ -813,9 +811,7 @@ namespace InputModel
                     Model.Sections.Size8[row] = double.Parse(parts[20]);
                     // Three following lines belong to this row but are not read. They are stepped
                     // over so the next row starts in the right place.
-                    index = index + 1;
-                    index = index + 1;
-                    index = index + 1;
+                    index = index + 3;
                 }
                 else if (kind == (string)StringTable.DecodeTextAt892Length6())
                 {
@@ -928,8 +924,7 @@ namespace InputModel
                     Model.Sections.Type[row] = parts[1].Trim();
                     Model.Sections.Name[row] = parts[2].Trim();
                     Model.Sections.of[row] = parts[3].Trim();
-                    index = index + 1;
-                    index = index + 1;
+                    index = index + 2;
                 }
 
                 // A row with id ≤ 0 is written into the current slot but the slot does not
@@ -969,12 +964,9 @@ namespace InputModel
                     id = int.Parse(parts[0]);
                     kind = parts[1].Trim();
                     subKind = parts[2].Trim();
-                    // The first comparison is redundant given the second, and the condition
-                    // reduces to matching the multi-line kind.
-                    if (kind != (string)StringTable.DecodeTextAt622Length10() && kind == (string)StringTable.DecodeTextAt48214Length18())
+                    if (kind == (string)StringTable.DecodeTextAt48214Length18())
                     {
-                        index = index + 1;
-                        index = index + 1;
+                        index = index + 2;
                     }
 
                     if (id > 0) row++;
@@ -1054,8 +1046,7 @@ namespace InputModel
                         Model.Thicknesses.Thickness[row] = double.Parse(parts[4]);
                         // For these sub-kinds the two continuation lines are skipped unread,
                         // keeping index aligned with pass 0.
-                        index = index + 1;
-                        index = index + 1;
+                        index = index + 2;
                     }
                     else if (subKind == (string)StringTable.DecodeTextAt15728Length4())
                     {
@@ -1065,8 +1056,7 @@ namespace InputModel
                         Model.Thicknesses.pk[row] = parts[3].Trim();
                         Model.Thicknesses.Thickness[row] = double.Parse(parts[4]);
                         Model.Thicknesses.qa[row] = parts[5].Trim();
-                        index = index + 1;
-                        index = index + 1;
+                        index = index + 2;
                     }
                 }
 
@@ -1157,21 +1147,21 @@ namespace InputModel
                 {
                     if (Model.Storeys.Level[first] > Model.Storeys.Level[second])
                     {
-                        InputDialogs.Swap<string>(ref Model.Storeys.Name[first], ref Model.Storeys.Name[second]);
-                        InputDialogs.Swap<double>(ref Model.Storeys.Level[first], ref Model.Storeys.Level[second]);
-                        InputDialogs.Swap<string>(ref Model.Storeys.qk[first], ref Model.Storeys.qk[second]);
-                        InputDialogs.Swap<double>(ref Model.Storeys.ql[first], ref Model.Storeys.ql[second]);
-                        InputDialogs.Swap<double>(ref Model.Storeys.qm[first], ref Model.Storeys.qm[second]);
-                        InputDialogs.Swap<double>(ref Model.Storeys.qn[first], ref Model.Storeys.qn[second]);
-                        InputDialogs.Swap<double>(ref Model.Storeys.qo[first], ref Model.Storeys.qo[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qp[first], ref Model.Storeys.qp[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qq[first], ref Model.Storeys.qq[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qr[first], ref Model.Storeys.qr[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qs[first], ref Model.Storeys.qs[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qt[first], ref Model.Storeys.qt[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qu[first], ref Model.Storeys.qu[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qv[first], ref Model.Storeys.qv[second]);
-                        InputDialogs.Swap<byte>(ref Model.Storeys.qw[first], ref Model.Storeys.qw[second]);
+                        InputDialogs.Swap(ref Model.Storeys.Name[first], ref Model.Storeys.Name[second]);
+                        InputDialogs.Swap(ref Model.Storeys.Level[first], ref Model.Storeys.Level[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qk[first], ref Model.Storeys.qk[second]);
+                        InputDialogs.Swap(ref Model.Storeys.ql[first], ref Model.Storeys.ql[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qm[first], ref Model.Storeys.qm[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qn[first], ref Model.Storeys.qn[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qo[first], ref Model.Storeys.qo[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qp[first], ref Model.Storeys.qp[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qq[first], ref Model.Storeys.qq[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qr[first], ref Model.Storeys.qr[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qs[first], ref Model.Storeys.qs[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qt[first], ref Model.Storeys.qt[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qu[first], ref Model.Storeys.qu[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qv[first], ref Model.Storeys.qv[second]);
+                        InputDialogs.Swap(ref Model.Storeys.qw[first], ref Model.Storeys.qw[second]);
                     }
                 }
             }
@@ -1276,7 +1266,6 @@ namespace InputModel
         private static int PrepareModel(ref ModelData model)
         {
             int i;
-            int result = 0;
 
             // With no storey section, two storeys are made: one at 0 and one at the highest node
             // z. top starts at 0, so if every node is at or below 0 both storeys sit at 0.
@@ -1318,7 +1307,7 @@ namespace InputModel
             GroupPlateMembers((string)StringTable.SlopedPlateKind(), ref model);
             GroupPlateMembers((string)StringTable.FloorKind(), ref model);
 
-            return result;
+            return 0;
         }
 
         /// <summary>
@@ -1483,9 +1472,7 @@ namespace InputModel
         private static void AppendCopy(ref SectionTable target, ref SectionTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
         {
             int row = target.Count;
-            row++;
-            target.Resize(row);
-            row--;
+            target.Resize(row + 1);
 
             target.Id[row] = source.Id[sourceRow];
             target.Type[row] = source.Type[sourceRow];
@@ -1558,9 +1545,7 @@ namespace InputModel
         private static void AppendCopy(ref ThicknessTable target, ref ThicknessTable source, int sourceRow, int level, string name, int order, string label, string startKey, string endKey)
         {
             int row = target.Count;
-            row++;
-            target.Resize(row);
-            row--;
+            target.Resize(row + 1);
 
             target.Id[row] = source.Id[sourceRow];
             target.Type[row] = source.Type[sourceRow];
