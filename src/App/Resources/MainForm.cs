@@ -128,24 +128,24 @@ namespace App.Resources
                 // Picking an input file proposes an output name: the input's base name plus the
                 // output suffix, placed in the folder of the current output path when there is
                 // one. If that path is malformed, the base name is used on its own.
-                string myDir = Path.GetFileNameWithoutExtension(myFile);
-                if (myDir != "")
+                string outputName = Path.GetFileNameWithoutExtension(myFile);
+                if (outputName != "")
                 {
-                    myDir += (string)StringTable.OutputFileSuffix();
+                    outputName += (string)StringTable.OutputFileSuffix();
                     if (t_tss.Text.Trim() != "")
                     {
                         try
                         {
-                            string myDir1 = Path.GetDirectoryName(t_tss.Text);
-                            if (myDir1 != "")
+                            string outputFolder = Path.GetDirectoryName(t_tss.Text);
+                            if (outputFolder != "")
                             {
-                                myDir = myDir1 + (string)StringTable.PathDelimiter() + myDir;
+                                outputName = outputFolder + (string)StringTable.PathDelimiter() + outputName;
                             }
                         }
                         catch { }
                     }
 
-                    t_tss.Text = myDir;
+                    t_tss.Text = outputName;
                 }
             }
         }
@@ -235,13 +235,13 @@ namespace App.Resources
             // rows, the extra indices go past RowCount.
             for (int i = 0; i < ConversionRun.UserSettings.LastOptions.Count(); i++)
             {
-                string my = ConversionRun.UserSettings.LastOptions[i];
+                string line = ConversionRun.UserSettings.LastOptions[i];
 
-                string[] myColum = my.Split(',');
+                string[] columns = line.Split(',');
                 int j;
-                for (j = 0; j < myColum.Count(); j++)
+                for (j = 0; j < columns.Count(); j++)
                 {
-                    mysheet.Cells[i, j].Value = myColum[j].Trim();
+                    mysheet.Cells[i, j].Value = columns[j].Trim();
                 }
                 for (; j < mysheet.ColumnCount; j++)
                 {

@@ -1,5 +1,3 @@
-using System.Drawing.Printing;
-using System.Resources;
 using System.Text;
 
 namespace App.Resources
